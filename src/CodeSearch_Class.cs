@@ -1,0 +1,127 @@
+using System;
+using System.Windows.Forms;		// kv?li Control
+using FENRORIX.WinForms;
+using FENRORIX.WinForms.WebEditors.Controls;
+using FENRORIX.WinForms.WebEditors;
+
+namespace FENRORIX
+{
+    /// <summary>
+    /// Used in Dormeza Web Editor, class for searching for text in text area. (Search, Search All, Replace, Replace All)
+    /// </summary>
+    public class CodeSearch_Class
+    {
+        public CodeSearch_Class()
+        { }
+
+        #region Search
+        // SEARCH NEXT ////////////
+        public static void _Search_FirstAppearance(SyntaxHighlightingTextBox _TextArea, System.String strTextToFind, System.Drawing.Color _color, bool _MatchCase)
+        {
+            try
+            {
+                int num;
+                num = _TextArea.SelectionStart + 1;
+                if (num < _TextArea.TextLength)
+                {
+                    if (_MatchCase) num = _TextArea.Find(strTextToFind, num, System.Windows.Forms.RichTextBoxFinds.MatchCase); else num = _TextArea.Find(strTextToFind, num, System.Windows.Forms.RichTextBoxFinds.None);
+                }
+                if (num != -1)
+                {
+                    _TextArea.Select(num, strTextToFind.Length);
+                    _TextArea.Focus();
+                }
+                else
+                {
+                    System.Windows.Forms.MessageBox.Show("Finished .\nTo search again from beginning - place cursor on beginning of document.",
+                                "Search result", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation, System.Windows.Forms.MessageBoxDefaultButton.Button1);
+                }
+            }
+            catch (System.Exception __ex)
+            {
+                FENRORIX_ErrorReport._ShowErrorReport("en", "DormezaWE", __ex.ToString());
+            }
+        }
+
+        #endregion
+
+        #region Replace
+        public static int _Search_ReplaceWith(SyntaxHighlightingTextBox _TextArea, System.String strTextToFind, System.String strTextToReplaceWith, bool _MatchCase, bool _All)
+        {
+            int _result = 0;
+            int num = 0; // first start num on zero, second from selection text (if form visible it can be changed)
+            try
+            {
+                if (!_All) num = _TextArea.SelectionStart;
+                while (num != -1)
+                {
+                    if (_MatchCase)
+                    {
+                        num = _TextArea.Find(strTextToFind, num + 1, System.Windows.Forms.RichTextBoxFinds.MatchCase);
+                    }
+                    else num = _TextArea.Find(strTextToFind, num + 1, System.Windows.Forms.RichTextBoxFinds.None);
+
+                    if (num != -1)
+                    {
+                        _TextArea.Select(num, strTextToFind.Length);
+                        _TextArea.Focus(); // without this focus, Scrolling didn't work
+                        if (_TextArea.SelectedText.Length == strTextToFind.Length) _TextArea.SelectedText = strTextToReplaceWith;
+                        _result++;
+                        num += strTextToReplaceWith.Length;
+                    }
+                    else
+                    {
+                        break;
+                    }
+
+                    if (!_All)
+                    {
+                        break;
+                    }
+                }
+                return _result;
+            }
+            catch (System.Exception __ex)
+            {
+                FENRORIX_ErrorReport._ShowErrorReport("en", "DormezaWE", __ex.ToString());
+                return _result;
+            }
+        }
+
+        #endregion
+
+        #region Search All (find)
+        // FIND (Search all) ////////////
+        public static void _Search_AllAppearances(SyntaxHighlightingTextBox _TextArea, System.String strTextToFind, System.Drawing.Color _color, bool _MatchCase)
+        {
+            try
+            {
+                int num = 0;
+                int num2 = 0;
+                _TextArea.Allow_SelectionChangedEvents = false;
+                _TextArea.mParsing = true;
+                while (num != -1)
+                {
+                    if (_MatchCase) num = _TextArea.Find(strTextToFind, num + 1, System.Windows.Forms.RichTextBoxFinds.MatchCase); else num = _TextArea.Find(strTextToFind, num + 1, System.Windows.Forms.RichTextBoxFinds.None);
+                    _TextArea.SelectionBackColor = _color;
+                    if (num != -1) num2++;
+                }
+
+                _TextArea.Allow_SelectionChangedEvents = true;
+                _TextArea.mParsing = false;
+                _TextArea.SyntaxHighlight_TimerReset();
+
+                if (num2 != 0)
+                    System.Windows.Forms.MessageBox.Show("Text found " + num2.ToString() + " times", "Search result", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation, System.Windows.Forms.MessageBoxDefaultButton.Button1);
+                else
+                    System.Windows.Forms.MessageBox.Show("Text not found.\nTo search again from beginning - place cursor on beginning of document.",
+                                "Search result", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation, System.Windows.Forms.MessageBoxDefaultButton.Button1);
+            }
+            catch (System.Exception __ex)
+            {
+                FENRORIX_ErrorReport._ShowErrorReport("en", "DormezaWE", __ex.ToString());
+            }
+        }
+        #endregion
+    }
+}

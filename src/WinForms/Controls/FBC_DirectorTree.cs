@@ -1,0 +1,7 @@
+using System.Windows.Forms;
+using FENRORIX.WinForms.EventHandlers.FileBrowser;
+
+
+namespace FENRORIX.WinForms.Controls
+{
+}
