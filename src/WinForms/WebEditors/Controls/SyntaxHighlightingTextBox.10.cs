@@ -3,6 +3,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Drawing;
+using Zenmero.Html.Document;
 
 namespace FENRORIX.WinForms.WebEditors.Controls
 {

@@ -4,6 +4,7 @@ using System.Drawing.Printing;
 using System.Text;
 using System.Timers;
 using System.Windows.Forms;
+using Zenmero.Html.Document;
 
 namespace FENRORIX.WinForms.WebEditors.Controls
 {

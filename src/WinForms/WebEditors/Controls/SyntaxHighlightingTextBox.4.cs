@@ -5,8 +5,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Text;
 using Zenmero.Html.Document;
-using Zenmero.Html.PHP;
-using Zenmero.Html.CSS;
 
 namespace FENRORIX.WinForms.WebEditors.Controls
 {

@@ -1,9 +1,9 @@
 using System;
 using System.Collections;
 using System.Text;
-using FENRORIX.WinForms.WebEditors.Controls.Properties;
 using System.Windows.Forms;
 using System.Drawing;
+using Zenmero.Html.Document;
 
 namespace FENRORIX.WinForms.WebEditors.Controls
 {

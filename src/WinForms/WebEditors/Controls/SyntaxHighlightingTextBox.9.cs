@@ -3,11 +3,12 @@ using System;
 using System.Windows.Forms;
 using System.Drawing;
 using System.Collections;
+using Zenmero.Html.Document;
 
 
 namespace FENRORIX.WinForms.WebEditors.Controls
 {
-    public class SyntaxHighlightingTextBox : RichTextBox
+    public partial class SyntaxHighlightingTextBox : RichTextBox
     {
 
         public HighLightDescriptorCollection CursorIsIn_Tokens;
@@ -21,12 +22,8 @@ namespace FENRORIX.WinForms.WebEditors.Controls
         private HighLightDescriptorCollection mHighlightDescriptorsSCRIPT;
         private SeperaratorCollection mSeperators_Script;
 
-        public NumbersDescriptor_Class NumbersDescriptor { get; private set; }
-
         private SyntaxHighlightColors_Class mSyntaxColors;
         
-        private Color mInputSyntaxRecoloringCurrentSelectionColorValue { get; set; }
-
         private bool mbInputSyntaxRecoloringReachedCursorPosition;
         private int intCursorPositionOnCurrentLineRecoded;
         private int intCursorLine;

@@ -4,6 +4,7 @@ namespace FENRORIX.WinForms.WebEditors.Controls
     using System.Collections.Generic;
     using System.Drawing;
     using System.Windows.Forms;
+    using Zenmero.Html.Document;
 
     public partial class SyntaxHighlightingTextBox : System.Windows.Forms.RichTextBox
     {
