@@ -41,6 +41,8 @@ namespace FENRORIX.WinForms.Controls
         private SolidBrush _brushHighliteNormal;
         private SolidBrush _brushHighliteEnter;
         public FENRORIX_ToolTip _ToolTip;
+        protected bool _blnTabShape = true;   // false: a button (FENRORIX_Button5_), all corners rounded and no close "X"
+        protected bool _blnHighlite = true;
         #endregion
 
         #region Constructor
@@ -599,16 +601,17 @@ namespace FENRORIX.WinForms.Controls
                     pe.Graphics.DrawString(this.Text, this.Font, this._textBrush, this._textLocation);
             }
             // Draw Highlite
-            if (this._push == true)
+            if (this._push == true && this._blnHighlite)
             {
                 pe.Graphics.FillPath(this._brushHighlitePush, this._PathRoundedHighlitePush);
             }
-            else
+            else if (this._blnHighlite)
             {
                 pe.Graphics.FillPath(this._brushHighlite, this._PathRoundedHighlite);
             }
 
             // Draw Cross
+            if (!this._blnTabShape) return;
             if (_push)
             {
                 pe.Graphics.FillRectangle(this._brushBody, (this._rectBody.Right - 8), this._rectBody.Y + 1, 7, 7);
@@ -625,7 +628,7 @@ namespace FENRORIX.WinForms.Controls
         #endregion
 
         #region Friend Methods
-        private static GraphicsPath TabRoundedRectangle(RectangleF bounds, Single radius)
+        private GraphicsPath TabRoundedRectangle(RectangleF bounds, Single radius)
         {
             #region Reduce Radius
             {
@@ -652,7 +655,8 @@ namespace FENRORIX.WinForms.Controls
 
             #region Generate Path
             GraphicsPath tPath = new GraphicsPath();
-            tPath.AddLine(bounds.Left, bounds.Top, bounds.Right, bounds.Top);
+            if (this._blnTabShape) tPath.AddLine(bounds.Left, bounds.Top, bounds.Right, bounds.Top);
+            else { tPath.AddArc(bounds.Left, bounds.Top, radius, radius, 180F, 90F); tPath.AddArc(tR, bounds.Top, radius, radius, 270F, 90F); }
             tPath.AddArc(tR, tB, radius, radius, 0F, 90F);
             tPath.AddArc(bounds.Left, tB, radius, radius, 90F, 90F);
             tPath.CloseFigure();
