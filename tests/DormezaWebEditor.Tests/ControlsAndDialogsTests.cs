@@ -60,5 +60,23 @@ namespace DormezaWebEditor.Tests
             Assert.Equal(DialogResult.OK, result);
             Assert.Equal(head + FENRORIX.Properties.Resources.Layout_Style3, form._NewDocumentText);
         }
+
+        [Fact]
+        public void ActivationIsRefusedAndWritesNoKey()
+        {
+            string keyPath = Path.Combine(_Dir, "key.rod");
+            Aut_Form form = new Aut_Form(keyPath, "en", "3.2");
+            form.Show();
+            Modal.Get<TextBox>(form, "textBox_Username").Text = "someuser";
+            Modal.Get<TextBox>(form, "textBox_Code").Text = "ABCD EFGH IJKL MNOP";
+            Modal.Get<CheckBox>(form, "checkBox_Agreement").Checked = true;
+
+            var messages = Modal.Run(() => Modal.Get<Button>(form, "button_OK").PerformClick());
+            form.Close();
+
+            Assert.StartsWith("Wrong Username or Code!", Assert.Single(messages));
+            Assert.Equal("not authorized", form._Result);
+            Assert.False(File.Exists(keyPath));
+        }
     }
 }
