@@ -227,10 +227,10 @@ namespace FENRORIX
                             resizedImage.RotateFlip(RotateFlipType.Rotate180FlipNone);
                             if (this._Resize_replacefiles == true)
                             {
-                                resizedImage.Save(strFolder + @"\" + strFile, actualImageFormat);
+                                resizedImage.Save(Path.Combine(strFolder, strFile), actualImageFormat);
                             }
                             else
-                                resizedImage.Save(strFolder + @"\Resized_" + strFile, actualImageFormat);
+                                resizedImage.Save(Path.Combine(strFolder, "Resized_" + strFile), actualImageFormat);
                             resizedImage.RotateFlip(RotateFlipType.Rotate180FlipNone);
                             resizedImage.RotateFlip(RotateFlipType.Rotate180FlipNone);
                         

@@ -1,7 +1,11 @@
 using System;
+using System.Drawing;
+using System.Drawing.Imaging;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using FENRORIX;
+using FENRORIX.WinForms.Controls;
 using Xunit;
 
 namespace DormezaWebEditor.Tests
@@ -77,6 +81,54 @@ namespace DormezaWebEditor.Tests
             Assert.StartsWith("Wrong Username or Code!", Assert.Single(messages));
             Assert.Equal("not authorized", form._Result);
             Assert.False(File.Exists(keyPath));
+        }
+
+        private void Image(string name, int width, int height, ImageFormat format)
+        {
+            using (Bitmap bitmap = new Bitmap(width, height)) bitmap.Save(Path.Combine(_Dir, name), format);
+        }
+
+        [Fact]
+        public void FileBrowserListsFoldersAndOnlyImagesWhenSoFiltered()
+        {
+            Image("a.png", 4, 4, ImageFormat.Png);
+            Image("c.JPG", 4, 4, ImageFormat.Jpeg);
+            File.WriteAllText(Path.Combine(_Dir, "b.txt"), "text");
+            Directory.CreateDirectory(Path.Combine(_Dir, "sub"));
+            FENRORIX_FileBrowser_Control browser = new FENRORIX_FileBrowser_Control();
+
+            browser._FileBrowser_BrowseFileType = FileBrowser_BrowseFileType.Image_files;
+            browser._CurrentDirectory = _Dir;
+
+            var names = Modal.Get<ListView>(browser, "listView_Files").Items.Cast<ListViewItem>().Select(i => i.Text).ToList();
+            Assert.True(names.Remove(".."));    // where ".." sorts depends on the culture
+            Assert.Equal(new[] { "sub", "a.png", "c.JPG" }, names);
+        }
+
+        [Fact]
+        public void MultiImageResizesTheSelectedImagesToTheLongestSideKeepingOriginals()
+        {
+            Image("wide.png", 200, 100, ImageFormat.Png);
+            Image("tall.png", 50, 120, ImageFormat.Png);
+            MultiImage_Form form = new MultiImage_Form("en", _Dir);
+            form.Show();
+            Modal.Get<NumericUpDown>(form, "numericUpDown_LongestSize").Value = 60;
+            Modal.Get<CheckBox>(form, "checkBox_KeepOriginals").Checked = true;
+            foreach (ListViewItem item in Modal.Get<ListView>(Modal.Get<Control>(form, "_FileBrowser_Control"), "listView_Files").Items)
+                item.Selected = true;
+
+            var messages = Modal.Run(() => Click(form, "button_OK"));
+            form.Close();
+
+            Assert.Equal(new[] { "Number of resized images = 2/2" }, messages);
+            using (Image wide = System.Drawing.Image.FromFile(Path.Combine(_Dir, "Resized_wide.png")))
+            using (Image tall = System.Drawing.Image.FromFile(Path.Combine(_Dir, "Resized_tall.png")))
+            using (Image original = System.Drawing.Image.FromFile(Path.Combine(_Dir, "wide.png")))
+            {
+                Assert.Equal(new Size(60, 30), wide.Size);
+                Assert.Equal(new Size(25, 60), tall.Size);
+                Assert.Equal(new Size(200, 100), original.Size);
+            }
         }
     }
 }
