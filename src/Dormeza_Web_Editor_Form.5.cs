@@ -85,11 +85,11 @@ namespace FENRORIX
                     break;
             }
 
-            UserButtons_Set_Form UserButtons_Set_FormObj = new UserButtons_Set_Form(UserButton_full_text);
+            UserButtons_SetForm UserButtons_Set_FormObj = new UserButtons_SetForm(UserButton_full_text);
             UserButtons_Set_FormObj.ShowDialog(this);
-            if (UserButtons_Set_FormObj._ChangesMade == true)
+            if (UserButtons_Set_FormObj._changesInUserButtons == true)
             {
-                UserButton_full_text = UserButtons_Set_FormObj._UserButton_Text;
+                UserButton_full_text = UserButtons_Set_FormObj.textBox_UserButton1.Text;
                 if (UserButton_full_text != null)
                 {
                     switch (sourceInfo)

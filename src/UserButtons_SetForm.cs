@@ -17,6 +17,14 @@ namespace FENRORIX
 			textBox_UserButton3.Text = _UserButton_TEXT3;
 			textBox_UserButton4.Text = _UserButton_TEXT4;
 		}
+
+		// one user button's text (its context menu): only the first box is shown
+		public UserButtons_SetForm(string _UserButton_TEXT) : this(_UserButton_TEXT, "", "", "")
+		{
+			foreach (Control control in groupBox_UserButtons.Controls)
+				control.Visible = (control == textBox_UserButton1);
+			textBox_UserButton1.Size = new System.Drawing.Size(groupBox_UserButtons.Width - 2 * textBox_UserButton1.Left, textBox_UserButton4.Bottom - textBox_UserButton1.Top);
+		}
 			
 		private void UserButtons_SetForm_Load(object sender, EventArgs e)
 		{		

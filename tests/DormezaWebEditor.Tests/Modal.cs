@@ -3,6 +3,9 @@ using System.Collections.Generic;
 using System.Reflection;
 using System.Windows.Forms;
 
+// Modal.Run answers each form that opens, and Application.OpenForms is one for all threads: test classes run one at a time
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
 namespace DormezaWebEditor.Tests
 {
     /// <summary>
