@@ -17,6 +17,28 @@ namespace DormezaWebEditor.Tests
         }
 
         [Fact]
+        public void OptionsGiveAChangedColourAndFontAtTheIndicesTheMainWindowReads()
+        {
+            Dormeza_Web_Editor_Form main = new Dormeza_Web_Editor_Form();
+            Options_Form1 options = new Options_Form1(main);
+            string[] changes = null;
+
+            Modal.Run(() => changes = options._ShowDialog_and_returnChanges(), f =>
+            {
+                Modal.Get<ListBox>(f, "listBox_Colors").SelectedItem = "Document_BackColor";
+                Modal.Get<Label>(f, "label_Color").BackColor = Color.Navy;   // what the colour dialog sets
+                Modal.Get<ComboBox>(f, "comboBox_FontName").Text = "Arial";
+                Modal.Get<NumericUpDown>(f, "numericUpDown_FontSize").Value = 14;
+                Click(f, "button_OK");
+            });
+
+            Assert.True(options._changesInColors && options._changesInFont && !options._changesInShowButtonDescr);
+            Assert.Equal(Color.Navy.ToArgb(), Convert.ToInt32(changes[20]));
+            Assert.Equal(new[] { "Arial", "14" }, new[] { changes[1], changes[2] });
+            Assert.Equal(Color.White, main._UI_syntaxColors.Document_BackColor);
+        }
+
+        [Fact]
         public void UserButtonDialogGivesTheEditedText()
         {
             UserButtons_SetForm form = new UserButtons_SetForm("<b>");
