@@ -39,6 +39,24 @@ namespace DormezaWebEditor.Tests
         }
 
         [Fact]
+        public void SimpleSearchFindsTheSecondOccurrenceAfterTheFirst()
+        {
+            SyntaxHighlightingTextBox box = new SyntaxHighlightingTextBox();
+            box.SyntaxLanguage = "htm";
+            box.Text = "<p>one</p> <p>one</p>";
+            SearchText_Form form = new SearchText_Form(box, Color.Yellow, false, false, "en");
+            form.Show();
+            Modal.Get<TextBox>(form, "textBox_Find").Text = "one";
+
+            Click(form, "button_Find");
+            int first = box.SelectionStart;
+            Click(form, "button_FindNext");
+            form.Close();
+
+            Assert.Equal(new[] { 3, 14, 3 }, new[] { first, box.SelectionStart, box.SelectionLength });
+        }
+
+        [Fact]
         public void UserButtonDialogGivesTheEditedText()
         {
             UserButtons_SetForm form = new UserButtons_SetForm("<b>");
