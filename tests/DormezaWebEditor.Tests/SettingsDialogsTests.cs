@@ -66,5 +66,21 @@ namespace DormezaWebEditor.Tests
             Assert.True(form._changesInUserButtons);
             Assert.Equal("<strong>", form.textBox_UserButton1.Text);
         }
+
+        [Fact]
+        public void SnippetsDialogGivesAnAddedSnippet()
+        {
+            Snippets_Form form = new Snippets_Form(new string[,] { { "link", "HTML", "<a href=\"\"></a>" } }, "en", "1.0.0");
+
+            Modal.Run(() => form.ShowDialog(), f =>
+            {
+                Modal.Get<TextBox>(f, "textBox_Name").Text = "echo";
+                Modal.Get<ComboBox>(f, "comboBox_Category").SelectedItem = "PHP";
+                Modal.Get<TextBox>(f, "textBox_Code").Text = "<?php\r\necho ''; ?>";
+                Click(f, "button_Add");
+            });
+
+            Assert.Equal(new[,] { { "link", "HTML", "<a href=\"\"></a>" }, { "echo", "PHP", "<?php\necho ''; ?>" } }, form._SnippetsArray);
+        }
     }
 }
