@@ -82,5 +82,20 @@ namespace DormezaWebEditor.Tests
 
             Assert.Equal(new[,] { { "link", "HTML", "<a href=\"\"></a>" }, { "echo", "PHP", "<?php\necho ''; ?>" } }, form._SnippetsArray);
         }
+
+        [Fact]
+        public void BrowsersDialogEditsTheListItWasGiven()
+        {
+            ArrayList browsers = new ArrayList { "default", "default", "default", "/opt/opera/opera.exe" };
+
+            Modal.Run(() => new BrowsersChoice_Set_Form(ref browsers).ShowDialog(), f =>
+            {
+                Modal.Get<TextBox>(f, "textBox_Browser2").Text = "/usr/bin/firefox";
+                Modal.Get<TextBox>(f, "textBox_Browser4").Text = "";
+                Click(f, "button_OK");
+            });
+
+            Assert.Equal(new object[] { "default", "/usr/bin/firefox", "default", "default" }, browsers.ToArray());
+        }
     }
 }
