@@ -97,5 +97,23 @@ namespace DormezaWebEditor.Tests
 
             Assert.Equal(new object[] { "default", "/usr/bin/firefox", "default", "default" }, browsers.ToArray());
         }
+
+        [Theory]
+        [InlineData("button_OK", true, "ftp.example.org")]
+        [InlineData("button_Cancel", false, "old.example.org")]
+        public void PorterFtpSettingsGiveTheTypedValuesOnlyOnOk(string button, bool ok, string server)
+        {
+            PorterFTP_Mini_Settings_Form form = new PorterFTP_Mini_Settings_Form("old.example.org", "user", "pass", "www");
+            DialogResult result = DialogResult.None;
+
+            Modal.Run(() => result = form.ShowDialog(), f =>
+            {
+                Modal.Get<TextBox>(f, "textBox_Server").Text = "ftp.example.org";
+                Click(f, button);
+            });
+
+            Assert.Equal(ok, result == DialogResult.OK && form._OK);
+            Assert.Equal(server, form._Server);
+        }
     }
 }
