@@ -153,7 +153,7 @@ namespace FENRORIX
             // 
             // comboBox_Category
             // 
-            this.comboBox_Category.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.comboBox_Category.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDown;
             this.comboBox_Category.Items.AddRange(new object[] {
             "HTML", "XHTML", "CSS", "JavaScript", "AJAX", "PHP", "RSS", "XSLT", "SVG", "Ruby", "mobile", "others"});
             this.comboBox_Category.Location = new System.Drawing.Point(300, 36);
