@@ -246,6 +246,34 @@ namespace FENRORIX.WinForms.WebEditors.Controls
             mLastInfo = new UndoRedoInfo(Rtf, GetScrollPos(), SelectionStart, mBookmarks);
         }
 
+        /// <summary>back to the last undo step; the present text goes on the redo stack (Mono's RichTextBox.Undo loses text)</summary>
+        public new void Undo()
+        {
+            if (mUndoList.Count == 0) return;
+            mRedoStack.Push(new UndoRedoInfo(Rtf, GetScrollPos(), SelectionStart, mBookmarks));
+            UndoRedoInfo info = (UndoRedoInfo)mUndoList[0];
+            mUndoList.RemoveAt(0);
+            UndoRedoRestore(info);
+        }
+
+        public new void Redo()
+        {
+            if (mRedoStack.Count == 0) return;
+            mUndoList.Insert(0, new UndoRedoInfo(Rtf, GetScrollPos(), SelectionStart, mBookmarks));
+            UndoRedoRestore((UndoRedoInfo)mRedoStack.Pop());
+        }
+
+        private void UndoRedoRestore(UndoRedoInfo info)
+        {
+            mIsUndo = true;
+            // Mono's Rtf ends the last line with \par too: read back, that would be one more line
+            Rtf = Regex.Replace(info.Rtf, @"\\par\s*}\s*$", "}");
+            SelectionStart = info.CursorLocation;
+            SetScrollPos(info.ScrollPos);
+            mLastInfo = info;
+            mIsUndo = false;
+        }
+
         #endregion
 
         private static SeperaratorCollection Seperators(string strChars)
