@@ -3,6 +3,9 @@ using System.Collections.Generic;
 using System.Reflection;
 using System.Windows.Forms;
 
+// Modal.Run hands on every form that shows while it runs: tests that show forms must not run side by side
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
 namespace DormezaWebEditor.Tests
 {
     /// <summary>
