@@ -11,5 +11,13 @@ namespace FENRORIX
         {
             return strPath != null && Array.IndexOf(mImageExtensions, Path.GetExtension(strPath).ToLower()) != -1;
         }
+
+        /// <summary>the path of a file as a page in strFromDirectory links to it (with /); the file's name when there is no folder</summary>
+        public static string _RelativePath(string strFromDirectory, string strPath)
+        {
+            if (String.IsNullOrEmpty(strFromDirectory)) return Path.GetFileName(strPath);
+            Uri objFrom = new Uri(Path.GetFullPath(strFromDirectory).TrimEnd(Path.DirectorySeparatorChar) + Path.DirectorySeparatorChar);
+            return Uri.UnescapeDataString(objFrom.MakeRelativeUri(new Uri(Path.GetFullPath(strPath))).ToString());
+        }
     }
 }
