@@ -25,7 +25,7 @@ namespace DormezaWebEditor.Tests
         }
 
         // the FENRORIX buttons are labels: a click goes through their OnClick
-        private static void Click(object owner, string button)
+        internal static void Click(object owner, string button)
         {
             Modal.Call(Modal.Get<Control>(owner, button), "OnClick", EventArgs.Empty);
         }
