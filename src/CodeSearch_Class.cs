@@ -57,9 +57,9 @@ namespace FENRORIX
                 {
                     if (_MatchCase)
                     {
-                        num = _TextArea.Find(strTextToFind, num + 1, System.Windows.Forms.RichTextBoxFinds.MatchCase);
+                        num = _TextArea.Find(strTextToFind, num, System.Windows.Forms.RichTextBoxFinds.MatchCase);
                     }
-                    else num = _TextArea.Find(strTextToFind, num + 1, System.Windows.Forms.RichTextBoxFinds.None);
+                    else num = _TextArea.Find(strTextToFind, num, System.Windows.Forms.RichTextBoxFinds.None);
 
                     if (num != -1)
                     {
@@ -102,9 +102,9 @@ namespace FENRORIX
                 _TextArea.mParsing = true;
                 while (num != -1)
                 {
-                    if (_MatchCase) num = _TextArea.Find(strTextToFind, num + 1, System.Windows.Forms.RichTextBoxFinds.MatchCase); else num = _TextArea.Find(strTextToFind, num + 1, System.Windows.Forms.RichTextBoxFinds.None);
+                    if (_MatchCase) num = _TextArea.Find(strTextToFind, num, System.Windows.Forms.RichTextBoxFinds.MatchCase); else num = _TextArea.Find(strTextToFind, num, System.Windows.Forms.RichTextBoxFinds.None);
                     _TextArea.SelectionBackColor = _color;
-                    if (num != -1) num2++;
+                    if (num != -1) { num2++; num++; }
                 }
 
                 _TextArea.Allow_SelectionChangedEvents = true;

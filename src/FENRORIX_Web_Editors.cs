@@ -1373,7 +1373,7 @@ namespace FENRORIX
 
                 _TextArea.Select(fp, 0);
                 _TextArea.SelectionColor = _TextArea.SyntaxColors.XSLT_DefaultText_Color;
-                _TextArea.SelectedText = strCodeToInsert2;
+                _TextArea.SelectedText = strCodeToInsert1;
                 _TextArea.SyntaxHighlight_ColorOnNextTick();
             }
         }

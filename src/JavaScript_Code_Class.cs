@@ -148,7 +148,7 @@ namespace FENRORIX
                         }
                         else if (array[0] == "Math")
                         {
-                            foreach (TreeNode treeNode3 in treeView_JavaScript.Nodes.Find("", true)[0].Nodes)
+                            foreach (TreeNode treeNode3 in treeView_JavaScript.Nodes.Find("Math", true)[0].Nodes)
                             {
                                 if (!isNextChar || treeNode3.Text.StartsWith(text))
                                 {
@@ -803,8 +803,6 @@ namespace FENRORIX
                         text2 = _Get_JS_dynamicFunction_Autocomplete(strBeforeText, text);
                         if (text2 != null && text2 != "" && text2 != " ")
                             return text2;
-                        else
-                            return "";
                     }
                     else
                     {
@@ -1815,8 +1813,6 @@ namespace FENRORIX
                         text2 = _Get_JS_dynamicFunction_Autocomplete(strBeforeText, text);
                         if (text2 != null && text2 != "" && text2 != " ")
                             return text2;
-                        else
-                            return "";
                     }
                     else
                     {

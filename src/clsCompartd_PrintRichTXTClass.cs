@@ -133,7 +133,7 @@ namespace Fenrorix
                 foreach (string value in strLineArray)
                 {
                     string _Temp = value;
-                    while( _Temp.Length >= 80)
+                    while( _Temp.Length > 80)
                     {
                         tmpStringArray[tmpVektLength] = _Temp.Substring(0, 80);
                         _Temp = _Temp.Remove(0, 80);

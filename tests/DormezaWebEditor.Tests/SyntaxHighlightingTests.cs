@@ -22,7 +22,7 @@ namespace DormezaWebEditor.Tests
         }
 
         // the colour of the char at index in the control's RTF (colour table, \cf; \par, \'hh and \{ count as one char)
-        private static Color ColorAt(SyntaxHighlightingTextBox box, int index)
+        internal static Color ColorAt(SyntaxHighlightingTextBox box, int index)
         {
             string rtf = box.Rtf;
             string[] table = Regex.Match(rtf, @"\\colortbl ?([^}]*)").Groups[1].Value.Split(';');
