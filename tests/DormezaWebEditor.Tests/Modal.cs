@@ -3,6 +3,9 @@ using System.Collections.Generic;
 using System.Reflection;
 using System.Windows.Forms;
 
+// Modal answers the forms of Application.OpenForms, which all tests share: one test at a time
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
 namespace DormezaWebEditor.Tests
 {
     /// <summary>
@@ -30,6 +33,7 @@ namespace DormezaWebEditor.Tests
                     if (text != null) messages.Add((string)text.GetValue(form));
                     else if (answer != null) answer(form);
                     if (!form.IsDisposed && form.Visible) form.Close();
+                    break;  // one form a tick, the newest first: a form that opens a dialog as it loads is answered once loaded
                 }
             };
             timer.Start();
