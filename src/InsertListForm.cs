@@ -395,7 +395,7 @@ namespace FENRORIX
                     string tagOpen = "\n <ol ";
                     string typeAttribute = "type=\"";
                     string typeValue = _ListItemsType;
-                    string typeQuote = "\"";
+                    string typeQuote = "\" ";
                     string startAttribute = "start=\"";
                     string startValue = numericUpDown_Value.Value.ToString();
                     string startQuote = "\"";

@@ -278,7 +278,7 @@ namespace FENRORIX
         {
             try
             {
-                int charIndex = 0;
+                int charIndex = -1;
                 int howManyFindings = 0;
 
                 int intLine = 0;
@@ -304,7 +304,7 @@ namespace FENRORIX
 
                 if (radioButton_TextSelection.Checked)
                 {
-                    charIndex = _TextArea.SelectionStart;
+                    charIndex = _TextArea.SelectionStart - 1;
 
                     if (_TextArea.SelectionLength > 0)
                     {
@@ -327,7 +327,7 @@ namespace FENRORIX
                 if (mMatchWholeWord)
                     strTextToFind += " ";
 
-                while (charIndex != -1)
+                while (charIndex < strTextAreaTextToLookIn.Length)
                 {
                     if (mMatchCase)
                         charIndex = strTextAreaTextToLookIn.IndexOf(strTextToFind, charIndex + 1);
