@@ -33,6 +33,7 @@ namespace DormezaWebEditor.Tests
                     if (text != null) messages.Add((string)text.GetValue(form));
                     else if (answer != null) answer(form);
                     if (!form.IsDisposed && form.Visible) form.Close();
+                    break;  // one form a tick, the newest first: a form that opens a dialog as it loads is answered once loaded
                 }
             };
             timer.Start();
