@@ -11,7 +11,7 @@ namespace FENRORIX
 	/// <summary>
 	/// Summary description for Inserts_InsertImage_Form
 	/// </summary>
-	public class Inserts_InsertImage_Form : System.Windows.Forms.Form
+	public class Inserts_InsertImage_Form : Inserts_Positioned_Form
 	{
 		private System.Windows.Forms.PictureBox pictureBox_Image;
 		private System.Windows.Forms.Label label_Position;
@@ -22,14 +22,8 @@ namespace FENRORIX
 
 		string _FileBrowserDirectory;
 
-		string _Language;
 		string _ImagePath=null;
 		string _ImageNameToInsert=null;
-		FENRORIX.WinForms.WebEditors.Controls.SyntaxHighlightingTextBox _TextArea=null;
-		FENRORIX.WinForms.WebEditors.SyntaxHighlightColors_Class _UI_syntaxColors;
-		Point _PanelLocation=new Point(0, 0);
-		int			intPosX = 0;
-		int			intPosY = 0;
 
 		/// <summary>
 		/// Required designer variable.
@@ -37,6 +31,7 @@ namespace FENRORIX
 		private System.ComponentModel.IContainer components = null;
 
 		public Inserts_InsertImage_Form(string language, FENRORIX.WinForms.WebEditors.Controls.SyntaxHighlightingTextBox txtArea, FENRORIX.WinForms.WebEditors.SyntaxHighlightColors_Class _UI_syntaxColors, Point ptPanelLocation, string strFileBrowserDirectory)
+			: base(language, txtArea, _UI_syntaxColors, ptPanelLocation)
 		{
 			//
 			// Required for Windows Form Designer support
@@ -44,13 +39,6 @@ namespace FENRORIX
 			InitializeComponent();
 
 			_FileBrowserDirectory = strFileBrowserDirectory;
-
-			_PanelLocation = ptPanelLocation;
-			
-			_Language=language;
-			_TextArea=txtArea;
-			this._UI_syntaxColors=_UI_syntaxColors;
-
 		}
 
 		/// <summary>
@@ -106,8 +94,8 @@ namespace FENRORIX
 			this.label_Position.TabIndex = 11;
 			this.label_Position.Text = "Position:";
 			this.toolTip1.SetToolTip(this.label_Position, "Position:");
-			this.label_Position.MouseMove += new System.Windows.Forms.MouseEventHandler(this.label_Position_MouseMove);
-			this.label_Position.MouseDown += new System.Windows.Forms.MouseEventHandler(this.label_Position_MouseDown);
+			this.label_Position.MouseMove += new System.Windows.Forms.MouseEventHandler(this.Inserts_Positioned_Form_MouseMove);
+			this.label_Position.MouseDown += new System.Windows.Forms.MouseEventHandler(this.Inserts_Positioned_Form_MouseDown);
 			// 
 			// button_INSERT
 			// 
@@ -222,8 +210,8 @@ namespace FENRORIX
 			this.ShowInTaskbar = false;
 			this.Text = "Inserts_InsertImage_Form";
 			this.Load += new System.EventHandler(this.Inserts_InsertImage_Form_Load);
-			this.MouseDown += new System.Windows.Forms.MouseEventHandler(this.Inserts_InsertImage_Form_MouseDown);
-			this.MouseMove += new System.Windows.Forms.MouseEventHandler(this.Inserts_InsertImage_Form_MouseMove);
+			this.MouseDown += new System.Windows.Forms.MouseEventHandler(this.Inserts_Positioned_Form_MouseDown);
+			this.MouseMove += new System.Windows.Forms.MouseEventHandler(this.Inserts_Positioned_Form_MouseMove);
 			this.LocationChanged += new System.EventHandler(this.Inserts_InsertImage_Form_LocationChanged);
 			((System.ComponentModel.ISupportInitialize)(this.pictureBox_Image)).EndInit();
 			this.panel_Settings.ResumeLayout(false);
@@ -298,9 +286,6 @@ namespace FENRORIX
 		{
 			try
 			{
-				int iX=this.Left-_PanelLocation.X;
-				int iY=this.Top-_PanelLocation.Y;
-				
 				string sImageName=null;
 				if(_ImagePath!=null && pictureBox_Image.Image!=null)
 				{
@@ -346,20 +331,7 @@ namespace FENRORIX
 				sUhebnyCod+="\" id=\"img_1\" name=\"img_1";
 				sUhebnyCod+="\" style=\"width: "+pictureBox_Image.Image.Width.ToString()+"px; height:"+pictureBox_Image.Image.Height.ToString()+"px;\" ></img>";
 				
-				int i=_TextArea.Text.ToLower().IndexOf("</body");
-				if(i!=-1)
-				{
-					_TextArea.SelectionStart=i;
-				
-					FENRORIX_Web_Editors.Document_AutoColorizeInsertor_HTMLplus("\n<span style=\"position:absolute; left: "+iX.ToString()+"px; top: "+iY.ToString()+"px;\">\n"+sUhebnyCod+"\n</span>\n", _TextArea);
-					
-				}
-				else
-				{
-					_TextArea.SelectionStart=Math.Max(0, _TextArea.TextLength-1);
-					FENRORIX_Web_Editors.Document_AutoColorizeInsertor_HTMLplus("<body>\n<span style=\"position:absolute; left: "+iX.ToString()+"px; top: "+iY.ToString()+"px;\">\n"+sUhebnyCod+"\n</span>\n</body>", _TextArea);
-
-				}
+				_InsertPositioned(sUhebnyCod);
 
 			}
 			catch(Exception ex)
@@ -369,48 +341,14 @@ namespace FENRORIX
 		
 		}
 
-		private void Inserts_InsertImage_Form_MouseDown(object sender, MouseEventArgs e)
-		{
-			intPosX = e.X;
-			intPosY = e.Y;
-		}
-
-		private void Inserts_InsertImage_Form_MouseMove(object sender, MouseEventArgs e)
-		{
-			if (e.Button == MouseButtons.Left)
-				if (intPosX!= e.X || intPosY != e.Y)
-				{
-					Left += e.X - intPosX;
-					Top += e.Y - intPosY;
-				}
-		}
-
 		private void Inserts_InsertImage_Form_LocationChanged(object sender, System.EventArgs e)
 		{
-			int iX=this.Left-_PanelLocation.X;
-			int iY=this.Top-_PanelLocation.Y;
-			label_Position.Text="Left="+iX.ToString()+" Top="+iY.ToString();
+			label_Position.Text="Left="+_PositionLeft.ToString()+" Top="+_PositionTop.ToString();
 		}
 
 		private void toolTip1_Popup(object sender, PopupEventArgs e)
 		{
 			toolTip1.SetToolTip(label_Position, label_Position.Text);
-		}
-
-		private void label_Position_MouseDown(object sender, MouseEventArgs e)
-		{
-			intPosX = e.X;
-			intPosY = e.Y;
-		}
-
-		private void label_Position_MouseMove(object sender, MouseEventArgs e)
-		{
-			if (e.Button == MouseButtons.Left)
-				if (intPosX!= e.X || intPosY != e.Y)
-				{
-					Left += e.X - intPosX;
-					Top += e.Y - intPosY;
-				}
 		}
 	}
 }

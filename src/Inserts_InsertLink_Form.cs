@@ -8,7 +8,7 @@ namespace FENRORIX
 	
 	#region Inserts_InsertLink
 
-	public class Inserts_InsertLink_Form : System.Windows.Forms.Form
+	public class Inserts_InsertLink_Form : Inserts_Positioned_Form
 	{
 		private FENRORIX.WinForms.Controls.FENRORIX_Button4_ button_Insert;
 		private FENRORIX.WinForms.Controls.FENRORIX_Button4_ button_CANCEL;
@@ -24,12 +24,6 @@ namespace FENRORIX
 		
 		private System.ComponentModel.IContainer components = null;
 		
-		private string _Language;
-		private SyntaxHighlightingTextBox _TextArea;	
-		private SyntaxHighlightColors_Class _UI_syntaxColors;
-		private Point _PanelLocation;
-        private int intPosX;
-        private int intPosY;	
 		
 		protected override void Dispose ( bool disposing )
 		{
@@ -265,8 +259,8 @@ namespace FENRORIX
 			this.Text = "Insert Link";
 			this.TopMost = true;
 			this.Load += new System.EventHandler(this.Inserts_InsertLink_Form_Load);
-			this.MouseDown += new System.Windows.Forms.MouseEventHandler(this.Inserts_InsertLink_Form_MouseDown);
-			this.MouseMove += new System.Windows.Forms.MouseEventHandler(this.Inserts_InsertLink_Form_MouseMove);
+			this.MouseDown += new System.Windows.Forms.MouseEventHandler(this.Inserts_Positioned_Form_MouseDown);
+			this.MouseMove += new System.Windows.Forms.MouseEventHandler(this.Inserts_Positioned_Form_MouseMove);
 			this.LocationChanged += new System.EventHandler(this.Inserts_InsertLink_Form_LocationChanged);
 			this.groupBox_Settings.ResumeLayout(false);
 			this.groupBox_Settings.PerformLayout();
@@ -279,12 +273,9 @@ namespace FENRORIX
 		
 		
 		public Inserts_InsertLink_Form(string language, SyntaxHighlightingTextBox txtArea, SyntaxHighlightColors_Class _UI_syntaxColors, Point ptPanelLocation)
+			: base(language, txtArea, _UI_syntaxColors, ptPanelLocation)
 		{											
 			InitializeComponent();
-			_PanelLocation = ptPanelLocation;
-			_Language = language;
-			_TextArea = txtArea;		
-			this._UI_syntaxColors = _UI_syntaxColors;								    	       
 		}		
 		
 		private void Inserts_InsertLink_Form_Load(object sender, System.EventArgs e)
@@ -326,9 +317,6 @@ namespace FENRORIX
 		
 		public void _InsertCode()
 		{
-			int intLeft = this.Left-_PanelLocation.X;
-			int intTop  = this.Top -_PanelLocation.Y;
-			
 			string newText = "<a href=\"";
 			if(textBox_SRC.Text != null)
 			{
@@ -350,45 +338,12 @@ namespace FENRORIX
 			}
 			newText = newText + "</a>";
 				
-				
-			int intFindCloseTag = _TextArea.Text.ToLower().IndexOf("</body");
-		   	if (intFindCloseTag != -1)
-		   	{
-				_TextArea.SelectionStart   = intFindCloseTag;
-				FENRORIX_Web_Editors.Document_AutoColorizeInsertor_HTMLplus("\n<span style=\"position:absolute; left: " + intLeft + "px; top: " + intTop + "px;\">\n" + newText + "\n</span>\n", _TextArea);				
-		   	}
-		   	else
-		   	{
-				_TextArea.SelectionStart = _TextArea.TextLength - 1;
-				FENRORIX_Web_Editors.Document_AutoColorizeInsertor_HTMLplus("<body>\n<span style=\"position:absolute; left: " + intLeft + "px; top: " + intTop + "px;\">\n" + newText + "\n</span>\n</body>", _TextArea);				
-		   	}							
+			_InsertPositioned(newText);
 		}		
 		
-		private void Inserts_InsertLink_Form_MouseMove(object sender, System.Windows.Forms.MouseEventArgs e)
-		{
-            if (e.Button == MouseButtons.Left) 
-            {
-                if (this.intPosX != e.X || this.intPosY != e.Y) 
-                {
-                    this.Left += (e.X - this.intPosX);
-                    this.Top  += (e.Y - this.intPosY);
-                }
-            }
-		}
-
-		private void Inserts_InsertLink_Form_MouseDown(object sender, System.Windows.Forms.MouseEventArgs e)
-		{
-            this.intPosX = e.X;
-            this.intPosY = e.Y;
-		}
-
 		private void Inserts_InsertLink_Form_LocationChanged(object sender, System.EventArgs e)
 		{
-			int intLeft = this.Left-_PanelLocation.X;
-			int intTop  = this.Top -_PanelLocation.Y;
-			
-			
-	    	label_Position.Text = "Position: Left=" + intLeft.ToString() + " Top=" + intTop.ToString();		
+	    	label_Position.Text = "Position: Left=" + _PositionLeft.ToString() + " Top=" + _PositionTop.ToString();		
 		}
 
 		private void groupBox_Settings_Enter(object sender, System.EventArgs e)
