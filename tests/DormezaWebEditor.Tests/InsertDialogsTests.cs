@@ -12,7 +12,7 @@ using Xunit;
 namespace DormezaWebEditor.Tests
 {
     // the insert and search dialogs on the editor control, driven through their own controls
-    public class InsertDialogsTests : IDisposable
+    public partial class InsertDialogsTests : IDisposable
     {
         private static readonly SyntaxHighlightColors_Class C = new SyntaxHighlightColors_Class();
         private readonly string _Dir = Path.Combine(Path.GetTempPath(), "dwe_inserts_" + Guid.NewGuid().ToString("N"));

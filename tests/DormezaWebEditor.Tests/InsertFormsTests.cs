@@ -1,0 +1,33 @@
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+using FENRORIX;
+using Xunit;
+
+namespace DormezaWebEditor.Tests
+{
+    // the text, inline object, div and span insert dialogs (InsertDialogsTests' Insert and editor)
+    public partial class InsertDialogsTests
+    {
+        [Theory]
+        [InlineData(typeof(Inserts_InsertText_Form), "Hi")]
+        [InlineData(typeof(Inserts_InsertIObject_Form), "<iframe src=\"a1\" style=\"width: 320px; height: 240px;\">Hi</iframe>")]
+        [InlineData(typeof(Inserts_InsertDiv_Form), "<div id=\"a1\" style=\"width: 200px; height: 100px;\">Hi</div>")]
+        [InlineData(typeof(Inserts_InsertSpan_Form), "<span id=\"a1\" style=\"\">Hi</span>")]
+        public void ElementDialogsInsertTheirElementWhereTheyWereDragged(Type dialog, string element)
+        {
+            Form form = (Form)Activator.CreateInstance(dialog, "en", _Box, C, new Point(10, 20));
+
+            string code = Insert(form, "button_Insert", f =>
+            {
+                f.Location = new Point(60, 70);
+                Modal.Call(f, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0));
+                Modal.Call(f, "OnMouseMove", new MouseEventArgs(MouseButtons.Left, 0, 25, 15, 0));
+                Modal.Get<TextBox>(f, "textBox_TEXT").Text = "Hi";
+                Modal.Get<TextBox>(f, "textBox_ATTRIBUTE1").Text = "a1";
+            });
+
+            Assert.Equal("\n<span style=\"position:absolute; left: 70px; top: 60px;\">\n" + element + "\n</span>\n", code);
+        }
+    }
+}
