@@ -6,7 +6,7 @@ using Xunit;
 
 namespace DormezaWebEditor.Tests
 {
-    // the text, inline object, div and span insert dialogs (InsertDialogsTests' Insert and editor)
+    // the text, inline object, div, span and XFrames insert dialogs (InsertDialogsTests' Insert and editor)
     public partial class InsertDialogsTests
     {
         [Theory]
@@ -28,6 +28,20 @@ namespace DormezaWebEditor.Tests
             });
 
             Assert.Equal("\n<span style=\"position:absolute; left: 70px; top: 60px;\">\n" + element + "\n</span>\n", code);
+        }
+
+        [Fact]
+        public void XFramesDialogInsertsAFramesetOfTheSourcesGiven()
+        {
+            string frames = Insert(new Insert_XFrames_Form(_Box), "button_Insert", f =>
+            {
+                Modal.Get<TextBox>(f, "textBox_Title").Text = "Site";
+                Modal.Get<ComboBox>(f, "comboBox_Layout").SelectedItem = "column";
+                Modal.Get<TextBox>(f, "textBox_Sources").Text = "a.html\r\n\r\nb.html\r\n";
+            });
+
+            Assert.Equal("<frames title=\"Site\">\n<head>\n  <title>Site</title>\n</head>\n<column id=\"column1\">\n" +
+                         "  <frame id=\"frame1\" source=\"a.html\"></frame>\n  <frame id=\"frame2\" source=\"b.html\"></frame>\n</column>\n</frames>\n", frames);
         }
     }
 }
