@@ -6,7 +6,7 @@ using Xunit;
 
 namespace DormezaWebEditor.Tests
 {
-    // the text, inline object, div, span and XFrames insert dialogs (InsertDialogsTests' Insert and editor)
+    // the text, inline object, div, span and XFrames insert dialogs and the LPEC attribute dialog (InsertDialogsTests' Insert and editor)
     public partial class InsertDialogsTests
     {
         [Theory]
@@ -42,6 +42,24 @@ namespace DormezaWebEditor.Tests
 
             Assert.Equal("<frames title=\"Site\">\n<head>\n  <title>Site</title>\n</head>\n<column id=\"column1\">\n" +
                          "  <frame id=\"frame1\" source=\"a.html\"></frame>\n  <frame id=\"frame2\" source=\"b.html\"></frame>\n</column>\n</frames>\n", frames);
+        }
+
+        [Theory]
+        [InlineData("button_OK", "title", "Home", "title", "Home")]
+        [InlineData("button_Cancel", "title", "Home", null, null)]
+        [InlineData("button_OK", "", "", "", "")]
+        public void LpecDialogGivesBackTheAttributeTypedOnlyOnOk(string button, string attribute, string value, string givenAttribute, string givenValue)
+        {
+            AddLPECproperty_Form form = new AddLPECproperty_Form();
+            Modal.Run(() => form.ShowDialog(), f =>
+            {
+                Modal.Get<TextBox>(f, "textBox_Attribute").Text = attribute;
+                Modal.Get<TextBox>(f, "textBox_Value").Text = value;
+                ControlsAndDialogsTests.Click(f, button);
+            });
+
+            Assert.Equal(givenAttribute, form.strAttribute);
+            Assert.Equal(givenValue, form.strValue);
         }
     }
 }
