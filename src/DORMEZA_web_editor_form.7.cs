@@ -7,8 +7,7 @@ using System.Threading;
 
 //my
 using FENRORIX;
-using FENRORIX_Imagers_Class;
-using FENRORIX_Databases_Class;
+using static FENRORIX.FENRORIX_Databases_Class;
 
 namespace FENRORIX
 {

@@ -2,13 +2,8 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using FENRORIX.WinForms.WebEditors;
-using FENRORIX.Web.Editors.Serializers;
 using System.Xml.Xsl;
 using System.Xml.XPath;
-using Microsoft.Win32;
-using ShellFolders;
-using ShellFolders.Enumerations;
-using WinShell;
 using Fenrorix;
 
 namespace FENRORIX
@@ -120,7 +115,7 @@ namespace FENRORIX
             if (this._ActiveDocument != null)
             {
                 string insertstr = "<?xml-stylesheet type=\"text/xsl\" href=\"*.xsl\" ?>";
-                Web.Editors.Serializers.FENRORIX_Web_Editors.Document_AutoColorizeInsertor_XSLT(insertstr, this._ActiveDocument._TextArea);
+                FENRORIX_Web_Editors.Document_AutoColorizeInsertor_XSLT(insertstr, this._ActiveDocument._TextArea);
             }
         }
 
@@ -129,7 +124,7 @@ namespace FENRORIX
             if (this._ActiveDocument != null)
             {
                 string insertstr = "<xsl:stylesheet version=\"1.0\" xmlns:xsl=\"http://www.w3.org/1999/XSL/Transform\">";
-                Web.Editors.Serializers.FENRORIX_Web_Editors.Document_AutoColorizeInsertor_XSLT(insertstr, this._ActiveDocument._TextArea);
+                FENRORIX_Web_Editors.Document_AutoColorizeInsertor_XSLT(insertstr, this._ActiveDocument._TextArea);
             }
         }
 
@@ -138,7 +133,7 @@ namespace FENRORIX
             if (this._ActiveDocument != null)
             {
                 string insertstr = "<xsl:apply-imports/>";
-                Web.Editors.Serializers.FENRORIX_Web_Editors.Document_AutoColorizeInsertor_XSLT(insertstr, this._ActiveDocument._TextArea);
+                FENRORIX_Web_Editors.Document_AutoColorizeInsertor_XSLT(insertstr, this._ActiveDocument._TextArea);
             }
         }
 
@@ -148,7 +143,7 @@ namespace FENRORIX
             {
                 string insertstr1 = "<xsl:apply-templates select=\"\" mode=\"\">";
                 string insertstr2 = "</xsl:apply-templates>";
-                Web.Editors.Serializers.FENRORIX_Web_Editors.Document_AutoColorizeInsertor_XSLT_surround(insertstr1, insertstr2, this._ActiveDocument._TextArea);
+                FENRORIX_Web_Editors.Document_AutoColorizeInsertor_XSLT_surround(insertstr1, insertstr2, this._ActiveDocument._TextArea);
             }
         }
 
@@ -158,7 +153,7 @@ namespace FENRORIX
             {
                 string insertstr1 = "<xsl:attribute name=\"attributename\" namespace=\"uri\">";
                 string insertstr2 = "</xsl:attribute>";
-                Web.Editors.Serializers.FENRORIX_Web_Editors.Document_AutoColorizeInsertor_XSLT_surround(insertstr1, insertstr2, this._ActiveDocument._TextArea);
+                FENRORIX_Web_Editors.Document_AutoColorizeInsertor_XSLT_surround(insertstr1, insertstr2, this._ActiveDocument._TextArea);
             }
         }
 
@@ -168,7 +163,7 @@ namespace FENRORIX
             {
                 string insertstr1 = "<xsl:attribute-set name=\"name\" use-attribute-sets=\"name-list\">";
                 string insertstr2 = "</xsl:attribute-set>";
-                Web.Editors.Serializers.FENRORIX_Web_Editors.Document_AutoColorizeInsertor_XSLT_surround(insertstr1, insertstr2, this._ActiveDocument._TextArea);
+                FENRORIX_Web_Editors.Document_AutoColorizeInsertor_XSLT_surround(insertstr1, insertstr2, this._ActiveDocument._TextArea);
             }
         }
 
@@ -178,7 +173,7 @@ namespace FENRORIX
             {
                 string insertstr1 = "<xsl:call-template name=\"templatename\">";
                 string insertstr2 = "</xsl:call-template>";
-                Web.Editors.Serializers.FENRORIX_Web_Editors.Document_AutoColorizeInsertor_XSLT_surround(insertstr1, insertstr2, this._ActiveDocument._TextArea);
+                FENRORIX_Web_Editors.Document_AutoColorizeInsertor_XSLT_surround(insertstr1, insertstr2, this._ActiveDocument._TextArea);
             }
         }
 
@@ -188,7 +183,7 @@ namespace FENRORIX
             {
                 string insertstr1 = "<xsl:choose>";
                 string insertstr2 = "</xsl:choose>";
-                Web.Editors.Serializers.FENRORIX_Web_Editors.Document_AutoColorizeInsertor_XSLT_surround(insertstr1, insertstr2, this._ActiveDocument._TextArea);
+                FENRORIX_Web_Editors.Document_AutoColorizeInsertor_XSLT_surround(insertstr1, insertstr2, this._ActiveDocument._TextArea);
             }
         }
 
@@ -198,7 +193,7 @@ namespace FENRORIX
             {
                 string insertstr1 = "<xsl:comment>";
                 string insertstr2 = "</xsl:comment>";
-                Web.Editors.Serializers.FENRORIX_Web_Editors.Document_AutoColorizeInsertor_XSLT_surround(insertstr1, insertstr2, this._ActiveDocument._TextArea);
+                FENRORIX_Web_Editors.Document_AutoColorizeInsertor_XSLT_surround(insertstr1, insertstr2, this._ActiveDocument._TextArea);
             }
         }
 
@@ -208,7 +203,7 @@ namespace FENRORIX
             {
                 string insertstr1 = "<xsl:copy use-attribute-sets=\"name-list\">";
                 string insertstr2 = "</xsl:copy>";
-                Web.Editors.Serializers.FENRORIX_Web_Editors.Document_AutoColorizeInsertor_XSLT_surround(insertstr1, insertstr2, this._ActiveDocument._TextArea);
+                FENRORIX_Web_Editors.Document_AutoColorizeInsertor_XSLT_surround(insertstr1, insertstr2, this._ActiveDocument._TextArea);
             }
         }
 
@@ -217,7 +212,7 @@ namespace FENRORIX
             if (this._ActiveDocument != null)
             {
                 string insertstr = "<xsl:copy-of select=\"expression\"/>";
-                Web.Editors.Serializers.FENRORIX_Web_Editors.Document_AutoColorizeInsertor_XSLT(insertstr, this._ActiveDocument._TextArea);
+                FENRORIX_Web_Editors.Document_AutoColorizeInsertor_XSLT(insertstr, this._ActiveDocument._TextArea);
             }
         }
 
@@ -226,7 +221,7 @@ namespace FENRORIX
             if (this._ActiveDocument != null)
             {
                 string insertstr = "<xsl:decimal-format name=\"name\" decimal-separator=\"char\"  grouping-separator=\"char\"  infinity=\"string\" minus-sign=\"char\" NaN=\"string\" percent=\"char\" per-mille=\"char\" zero-digit=\"char\" digit=\"char\" pattern-separator=\"char\"/>";
-                Web.Editors.Serializers.FENRORIX_Web_Editors.Document_AutoColorizeInsertor_XSLT(insertstr, this._ActiveDocument._TextArea);
+                FENRORIX_Web_Editors.Document_AutoColorizeInsertor_XSLT(insertstr, this._ActiveDocument._TextArea);
             }
         }
 
@@ -236,7 +231,7 @@ namespace FENRORIX
             {
                 string insertstr1 = "<xsl:element name=\"name\" namespace=\"URI\" use-attribute-sets=\"namelist\">";
                 string insertstr2 = "</xsl:element>";
-                Web.Editors.Serializers.FENRORIX_Web_Editors.Document_AutoColorizeInsertor_XSLT_surround(insertstr1, insertstr2, this._ActiveDocument._TextArea);
+                FENRORIX_Web_Editors.Document_AutoColorizeInsertor_XSLT_surround(insertstr1, insertstr2, this._ActiveDocument._TextArea);
             }
         }
 
@@ -246,7 +241,7 @@ namespace FENRORIX
             {
                 string insertstr1 = "<xsl:fallback>";
                 string insertstr2 = "</xsl:fallback>";
-                Web.Editors.Serializers.FENRORIX_Web_Editors.Document_AutoColorizeInsertor_XSLT_surround(insertstr1, insertstr2, this._ActiveDocument._TextArea);
+                FENRORIX_Web_Editors.Document_AutoColorizeInsertor_XSLT_surround(insertstr1, insertstr2, this._ActiveDocument._TextArea);
             }
         }
 
@@ -256,7 +251,7 @@ namespace FENRORIX
             {
                 string insertstr1 = "<xsl:for-each select=\"expression\">";
                 string insertstr2 = "</xsl:for-each>";
-                Web.Editors.Serializers.FENRORIX_Web_Editors.Document_AutoColorizeInsertor_XSLT_surround(insertstr1, insertstr2, this._ActiveDocument._TextArea);
+                FENRORIX_Web_Editors.Document_AutoColorizeInsertor_XSLT_surround(insertstr1, insertstr2, this._ActiveDocument._TextArea);
             }
         }
 
@@ -266,7 +261,7 @@ namespace FENRORIX
             {
                 string insertstr1 = "<xsl:if test=\"expression\">";
                 string insertstr2 = "</xsl:if>";
-                Web.Editors.Serializers.FENRORIX_Web_Editors.Document_AutoColorizeInsertor_XSLT_surround(insertstr1, insertstr2, this._ActiveDocument._TextArea);
+                FENRORIX_Web_Editors.Document_AutoColorizeInsertor_XSLT_surround(insertstr1, insertstr2, this._ActiveDocument._TextArea);
             }
         }
 
@@ -275,7 +270,7 @@ namespace FENRORIX
             if (this._ActiveDocument != null)
             {
                 string insertstr = "<xsl:import href=\"URI\"/>";
-                Web.Editors.Serializers.FENRORIX_Web_Editors.Document_AutoColorizeInsertor_XSLT(insertstr, this._ActiveDocument._TextArea);
+                FENRORIX_Web_Editors.Document_AutoColorizeInsertor_XSLT(insertstr, this._ActiveDocument._TextArea);
             }
         }
 
@@ -284,7 +279,7 @@ namespace FENRORIX
             if (this._ActiveDocument != null)
             {
                 string insertstr = "<xsl:include href=\"URI\"/>";
-                Web.Editors.Serializers.FENRORIX_Web_Editors.Document_AutoColorizeInsertor_XSLT(insertstr, this._ActiveDocument._TextArea);
+                FENRORIX_Web_Editors.Document_AutoColorizeInsertor_XSLT(insertstr, this._ActiveDocument._TextArea);
             }
         }
 
@@ -293,7 +288,7 @@ namespace FENRORIX
             if (this._ActiveDocument != null)
             {
                 string insertstr = "<xsl:key name=\"name\" match=\"pattern\" use=\"expression\"/>";
-                Web.Editors.Serializers.FENRORIX_Web_Editors.Document_AutoColorizeInsertor_XSLT(insertstr, this._ActiveDocument._TextArea);
+                FENRORIX_Web_Editors.Document_AutoColorizeInsertor_XSLT(insertstr, this._ActiveDocument._TextArea);
             }
         }
 
@@ -303,7 +298,7 @@ namespace FENRORIX
             {
                 string insertstr1 = "<xsl:message terminate=\"yes|no\">";
                 string insertstr2 = "</xsl:message>";
-                Web.Editors.Serializers.FENRORIX_Web_Editors.Document_AutoColorizeInsertor_XSLT_surround(insertstr1, insertstr2, this._ActiveDocument._TextArea);
+                FENRORIX_Web_Editors.Document_AutoColorizeInsertor_XSLT_surround(insertstr1, insertstr2, this._ActiveDocument._TextArea);
             }
         }
 
@@ -312,7 +307,7 @@ namespace FENRORIX
             if (this._ActiveDocument != null)
             {
                 string insertstr = "<xsl:namespace-alias stylesheet-prefix=\"prefix|#default\" result-prefix=\"prefix|#default\"/>";
-                Web.Editors.Serializers.FENRORIX_Web_Editors.Document_AutoColorizeInsertor_XSLT(insertstr, this._ActiveDocument._TextArea);
+                FENRORIX_Web_Editors.Document_AutoColorizeInsertor_XSLT(insertstr, this._ActiveDocument._TextArea);
             }
         }
 
@@ -321,7 +316,7 @@ namespace FENRORIX
             if (this._ActiveDocument != null)
             {
                 string insertstr = "<xsl:number count=\"expression\" level=\"single|multiple|any\" from=\"expression\" value=\"expression\" format=\"formatstring\" lang=\"languagecode\" letter-value=\"alphabetic|traditional\" grouping-separator=\"character\" grouping-size=\"number\"/>";
-                Web.Editors.Serializers.FENRORIX_Web_Editors.Document_AutoColorizeInsertor_XSLT(insertstr, this._ActiveDocument._TextArea);
+                FENRORIX_Web_Editors.Document_AutoColorizeInsertor_XSLT(insertstr, this._ActiveDocument._TextArea);
             }
         }
 
@@ -331,7 +326,7 @@ namespace FENRORIX
             {
                 string insertstr1 = "<xsl:otherwise>";
                 string insertstr2 = "</xsl:otherwise>";
-                Web.Editors.Serializers.FENRORIX_Web_Editors.Document_AutoColorizeInsertor_XSLT_surround(insertstr1, insertstr2, this._ActiveDocument._TextArea);
+                FENRORIX_Web_Editors.Document_AutoColorizeInsertor_XSLT_surround(insertstr1, insertstr2, this._ActiveDocument._TextArea);
             }
         }
 
@@ -340,7 +335,7 @@ namespace FENRORIX
             if (this._ActiveDocument != null)
             {
                 string insertstr = "<xsl:output method=\"xml|html|text|name\" version=\"string\" encoding=\"string\" omit-xml-declaration=\"yes|no\" standalone=\"yes|no\" doctype-public=\"string\" doctype-system=\"string\" cdata-section-elements=\"namelist\" indent=\"yes|no\"" + " media-type=\"string\"" + "/>";
-                Web.Editors.Serializers.FENRORIX_Web_Editors.Document_AutoColorizeInsertor_XSLT(insertstr, this._ActiveDocument._TextArea);
+                FENRORIX_Web_Editors.Document_AutoColorizeInsertor_XSLT(insertstr, this._ActiveDocument._TextArea);
             }
         }
 
@@ -350,7 +345,7 @@ namespace FENRORIX
             {
                 string insertstr1 = "<xsl:param name=\"name\" select=\"expression\">";
                 string insertstr2 = "</xsl:param>";
-                Web.Editors.Serializers.FENRORIX_Web_Editors.Document_AutoColorizeInsertor_XSLT_surround(insertstr1, insertstr2, this._ActiveDocument._TextArea);
+                FENRORIX_Web_Editors.Document_AutoColorizeInsertor_XSLT_surround(insertstr1, insertstr2, this._ActiveDocument._TextArea);
             }
         }
 
@@ -359,7 +354,7 @@ namespace FENRORIX
             if (this._ActiveDocument != null)
             {
                 string insertstr = "<xsl:preserve-space elements=\"list-of-element-names\"/>";
-                Web.Editors.Serializers.FENRORIX_Web_Editors.Document_AutoColorizeInsertor_XSLT(insertstr, this._ActiveDocument._TextArea);
+                FENRORIX_Web_Editors.Document_AutoColorizeInsertor_XSLT(insertstr, this._ActiveDocument._TextArea);
             }
         }
 
@@ -369,7 +364,7 @@ namespace FENRORIX
             {
                 string insertstr1 = "<xsl:processing-instruction name=\"process-name\">";
                 string insertstr2 = "</xsl:processing-instruction>";
-                Web.Editors.Serializers.FENRORIX_Web_Editors.Document_AutoColorizeInsertor_XSLT_surround(insertstr1, insertstr2, this._ActiveDocument._TextArea);
+                FENRORIX_Web_Editors.Document_AutoColorizeInsertor_XSLT_surround(insertstr1, insertstr2, this._ActiveDocument._TextArea);
             }
         }
 
@@ -378,7 +373,7 @@ namespace FENRORIX
             if (this._ActiveDocument != null)
             {
                 string insertstr = "<xsl:sort select=\"expression\" lang=\"language-code\" data-type=\"text|number|qname\" order=\"ascending|descending\" case-order=\"upper-first|lower-first\"/>";
-                Web.Editors.Serializers.FENRORIX_Web_Editors.Document_AutoColorizeInsertor_XSLT(insertstr, this._ActiveDocument._TextArea);
+                FENRORIX_Web_Editors.Document_AutoColorizeInsertor_XSLT(insertstr, this._ActiveDocument._TextArea);
             }
         }
 
@@ -387,7 +382,7 @@ namespace FENRORIX
             if (this._ActiveDocument != null)
             {
                 string insertstr = "<xsl:strip-space elements=\"list-of-element-names\"/>";
-                Web.Editors.Serializers.FENRORIX_Web_Editors.Document_AutoColorizeInsertor_XSLT(insertstr, this._ActiveDocument._TextArea);
+                FENRORIX_Web_Editors.Document_AutoColorizeInsertor_XSLT(insertstr, this._ActiveDocument._TextArea);
             }
         }
 
@@ -397,7 +392,7 @@ namespace FENRORIX
             {
                 string insertstr1 = "<xsl:stylesheet id=\"name\" version=\"version\" extension-element-prefixes=\"list\" exclude-result-prefixes=\"list\">";
                 string insertstr2 = "</xsl:stylesheet>";
-                Web.Editors.Serializers.FENRORIX_Web_Editors.Document_AutoColorizeInsertor_XSLT_surround(insertstr1, insertstr2, this._ActiveDocument._TextArea);
+                FENRORIX_Web_Editors.Document_AutoColorizeInsertor_XSLT_surround(insertstr1, insertstr2, this._ActiveDocument._TextArea);
             }
         }
 
@@ -407,7 +402,7 @@ namespace FENRORIX
             {
                 string insertstr1 = "<xsl:template name=\"name\" match=\"pattern\" mode=\"mode\" priority=\"number\">";
                 string insertstr2 = "</xsl:template>";
-                Web.Editors.Serializers.FENRORIX_Web_Editors.Document_AutoColorizeInsertor_XSLT_surround(insertstr1, insertstr2, this._ActiveDocument._TextArea);
+                FENRORIX_Web_Editors.Document_AutoColorizeInsertor_XSLT_surround(insertstr1, insertstr2, this._ActiveDocument._TextArea);
             }
         }
 
@@ -417,7 +412,7 @@ namespace FENRORIX
             {
                 string insertstr1 = "<xsl:text disable-output-escaping=\"yes|no\">";
                 string insertstr2 = "</xsl:text>";
-                Web.Editors.Serializers.FENRORIX_Web_Editors.Document_AutoColorizeInsertor_XSLT_surround(insertstr1, insertstr2, this._ActiveDocument._TextArea);
+                FENRORIX_Web_Editors.Document_AutoColorizeInsertor_XSLT_surround(insertstr1, insertstr2, this._ActiveDocument._TextArea);
             }
         }
 
@@ -427,7 +422,7 @@ namespace FENRORIX
             {
                 string insertstr1 = "<xsl:transform id=\"name\" version=\"version\" extension-element-prefixes=\"list\" exclude-result-prefixes=\"list\">";
                 string insertstr2 = "</xsl:transform>";
-                Web.Editors.Serializers.FENRORIX_Web_Editors.Document_AutoColorizeInsertor_XSLT_surround(insertstr1, insertstr2, this._ActiveDocument._TextArea);
+                FENRORIX_Web_Editors.Document_AutoColorizeInsertor_XSLT_surround(insertstr1, insertstr2, this._ActiveDocument._TextArea);
             }
         }
 
@@ -436,7 +431,7 @@ namespace FENRORIX
             if (this._ActiveDocument != null)
             {
                 string insertstr = "<xsl:value-of select=\"expression\" disable-output-escaping=\"yes|no\"/>";
-                Web.Editors.Serializers.FENRORIX_Web_Editors.Document_AutoColorizeInsertor_XSLT(insertstr, this._ActiveDocument._TextArea);
+                FENRORIX_Web_Editors.Document_AutoColorizeInsertor_XSLT(insertstr, this._ActiveDocument._TextArea);
             }
         }
 
@@ -446,7 +441,7 @@ namespace FENRORIX
             {
                 string insertstr1 = "<xsl:variable name=\"name\" select=\"expression\">";
                 string insertstr2 = "</xsl:variable>";
-                Web.Editors.Serializers.FENRORIX_Web_Editors.Document_AutoColorizeInsertor_XSLT_surround(insertstr1, insertstr2, this._ActiveDocument._TextArea);
+                FENRORIX_Web_Editors.Document_AutoColorizeInsertor_XSLT_surround(insertstr1, insertstr2, this._ActiveDocument._TextArea);
             }
 
         }
@@ -457,7 +452,7 @@ namespace FENRORIX
             {
                 string insertstr1 = "<xsl:when test=\"boolean-expression\">";
                 string insertstr2 = "</xsl:when>";
-                Web.Editors.Serializers.FENRORIX_Web_Editors.Document_AutoColorizeInsertor_XSLT_surround(insertstr1, insertstr2, this._ActiveDocument._TextArea);
+                FENRORIX_Web_Editors.Document_AutoColorizeInsertor_XSLT_surround(insertstr1, insertstr2, this._ActiveDocument._TextArea);
             }
         }
 
@@ -467,7 +462,7 @@ namespace FENRORIX
             {
                 string insertstr1 = "<xsl:with-param name=\"name\" select=\"expression\">";
                 string insertstr2 = "</xsl:with-param>";
-                Web.Editors.Serializers.FENRORIX_Web_Editors.Document_AutoColorizeInsertor_XSLT_surround(insertstr1, insertstr2, this._ActiveDocument._TextArea);
+                FENRORIX_Web_Editors.Document_AutoColorizeInsertor_XSLT_surround(insertstr1, insertstr2, this._ActiveDocument._TextArea);
             }
         }
 
@@ -632,7 +627,7 @@ namespace FENRORIX
                 string insertstr1 = "<rss version=\"2.0\">";
                 string insertstr2 = "</rss>";
 
-                Web.Editors.Serializers.FENRORIX_Web_Editors.Document_AutoColorizeInsertor_HTMLplus_surround(insertstr1, insertstr2, this._ActiveDocument._TextArea);
+                FENRORIX_Web_Editors.Document_AutoColorizeInsertor_HTMLplus_surround(insertstr1, insertstr2, this._ActiveDocument._TextArea);
             }
         }
 
@@ -643,7 +638,7 @@ namespace FENRORIX
                 string insertstr1 = "<channel>";
                 string insertstr2 = "</channel>";
 
-                Web.Editors.Serializers.FENRORIX_Web_Editors.Document_AutoColorizeInsertor_HTMLplus_surround(insertstr1, insertstr2, this._ActiveDocument._TextArea);
+                FENRORIX_Web_Editors.Document_AutoColorizeInsertor_HTMLplus_surround(insertstr1, insertstr2, this._ActiveDocument._TextArea);
             }
         }
 
@@ -654,7 +649,7 @@ namespace FENRORIX
                 string insertstr1 = "<item>";
                 string insertstr2 = "</item>";
 
-                Web.Editors.Serializers.FENRORIX_Web_Editors.Document_AutoColorizeInsertor_HTMLplus_surround(insertstr1, insertstr2, this._ActiveDocument._TextArea);
+                FENRORIX_Web_Editors.Document_AutoColorizeInsertor_HTMLplus_surround(insertstr1, insertstr2, this._ActiveDocument._TextArea);
             }
         }
 
@@ -665,7 +660,7 @@ namespace FENRORIX
                 string insertstr1 = "<category>";
                 string insertstr2 = "</category>";
 
-                Web.Editors.Serializers.FENRORIX_Web_Editors.Document_AutoColorizeInsertor_HTMLplus_surround(insertstr1, insertstr2, this._ActiveDocument._TextArea);
+                FENRORIX_Web_Editors.Document_AutoColorizeInsertor_HTMLplus_surround(insertstr1, insertstr2, this._ActiveDocument._TextArea);
             }
         }
 
@@ -674,7 +669,7 @@ namespace FENRORIX
             if (this._ActiveDocument != null)
             {
                 string insertstr = "<cloud domain=\"\" port=\"\" path=\"\" registerProcedure=\"\" protocol=\"\" />";
-                Web.Editors.Serializers.FENRORIX_Web_Editors.Document_AutoColorizeInsertor_HTMLplus(insertstr, this._ActiveDocument._TextArea);
+                FENRORIX_Web_Editors.Document_AutoColorizeInsertor_HTMLplus(insertstr, this._ActiveDocument._TextArea);
 
             }
         }
@@ -686,7 +681,7 @@ namespace FENRORIX
                 string insertstr1 = "<copyright>";
                 string insertstr2 = "</copyright>";
 
-                Web.Editors.Serializers.FENRORIX_Web_Editors.Document_AutoColorizeInsertor_HTMLplus_surround(insertstr1, insertstr2, this._ActiveDocument._TextArea);
+                FENRORIX_Web_Editors.Document_AutoColorizeInsertor_HTMLplus_surround(insertstr1, insertstr2, this._ActiveDocument._TextArea);
             }
         }
 
@@ -697,7 +692,7 @@ namespace FENRORIX
                 string insertstr1 = "<description>";
                 string insertstr2 = "</description>";
 
-                Web.Editors.Serializers.FENRORIX_Web_Editors.Document_AutoColorizeInsertor_HTMLplus_surround(insertstr1, insertstr2, this._ActiveDocument._TextArea);
+                FENRORIX_Web_Editors.Document_AutoColorizeInsertor_HTMLplus_surround(insertstr1, insertstr2, this._ActiveDocument._TextArea);
             }
         }
 
@@ -708,7 +703,7 @@ namespace FENRORIX
                 string insertstr1 = "<docs>";
                 string insertstr2 = "</docs>";
 
-                Web.Editors.Serializers.FENRORIX_Web_Editors.Document_AutoColorizeInsertor_HTMLplus_surround(insertstr1, insertstr2, this._ActiveDocument._TextArea);
+                FENRORIX_Web_Editors.Document_AutoColorizeInsertor_HTMLplus_surround(insertstr1, insertstr2, this._ActiveDocument._TextArea);
             }
         }
 
@@ -719,7 +714,7 @@ namespace FENRORIX
                 string insertstr1 = "<generator>";
                 string insertstr2 = "</generator>";
 
-                Web.Editors.Serializers.FENRORIX_Web_Editors.Document_AutoColorizeInsertor_HTMLplus_surround(insertstr1, insertstr2, this._ActiveDocument._TextArea);
+                FENRORIX_Web_Editors.Document_AutoColorizeInsertor_HTMLplus_surround(insertstr1, insertstr2, this._ActiveDocument._TextArea);
             }
         }
 
@@ -729,7 +724,7 @@ namespace FENRORIX
             {
                 string insertstr = "<image>\n <url>http://www._____.com/images/logo.gif</url>\n <title>_____.com</title>\n <link>http://www._____.com</link>\n</image>";
 
-                Web.Editors.Serializers.FENRORIX_Web_Editors.Document_AutoColorizeInsertor_HTMLplus(insertstr, this._ActiveDocument._TextArea);
+                FENRORIX_Web_Editors.Document_AutoColorizeInsertor_HTMLplus(insertstr, this._ActiveDocument._TextArea);
             }
         }
 
@@ -740,7 +735,7 @@ namespace FENRORIX
                 string insertstr1 = "<language>";
                 string insertstr2 = "</language>";
 
-                Web.Editors.Serializers.FENRORIX_Web_Editors.Document_AutoColorizeInsertor_HTMLplus_surround(insertstr1, insertstr2, this._ActiveDocument._TextArea);
+                FENRORIX_Web_Editors.Document_AutoColorizeInsertor_HTMLplus_surround(insertstr1, insertstr2, this._ActiveDocument._TextArea);
             }
         }
 
@@ -749,7 +744,7 @@ namespace FENRORIX
             if (this._ActiveDocument != null)
             {
                 string insertstr = "<lastBuildDate>" + DateTime.Now.DayOfWeek.ToString() + ", " + DateTime.Now.ToLongDateString() + " " + DateTime.Now.ToLongTimeString() + " GMT</lastBuildDate>";
-                Web.Editors.Serializers.FENRORIX_Web_Editors.Document_AutoColorizeInsertor_HTMLplus(insertstr, this._ActiveDocument._TextArea);
+                FENRORIX_Web_Editors.Document_AutoColorizeInsertor_HTMLplus(insertstr, this._ActiveDocument._TextArea);
             }
         }
 
@@ -760,7 +755,7 @@ namespace FENRORIX
                 string insertstr1 = "<link>";
                 string insertstr2 = "</link>";
 
-                Web.Editors.Serializers.FENRORIX_Web_Editors.Document_AutoColorizeInsertor_HTMLplus_surround(insertstr1, insertstr2, this._ActiveDocument._TextArea);
+                FENRORIX_Web_Editors.Document_AutoColorizeInsertor_HTMLplus_surround(insertstr1, insertstr2, this._ActiveDocument._TextArea);
             }
         }
 
@@ -769,7 +764,7 @@ namespace FENRORIX
             if (this._ActiveDocument != null)
             {
                 string insertstr = "<managingEditor>editor@_____.com</managingEditor>";
-                Web.Editors.Serializers.FENRORIX_Web_Editors.Document_AutoColorizeInsertor_HTMLplus(insertstr, this._ActiveDocument._TextArea);
+                FENRORIX_Web_Editors.Document_AutoColorizeInsertor_HTMLplus(insertstr, this._ActiveDocument._TextArea);
             }
         }
 
@@ -778,7 +773,7 @@ namespace FENRORIX
             if (this._ActiveDocument != null)
             {
                 string insertstr = "<pubDate>" + DateTime.Now.DayOfWeek.ToString() + ", " + DateTime.Now.ToLongDateString() + " " + DateTime.Now.ToLongTimeString() + " GMT</pubDate>";
-                Web.Editors.Serializers.FENRORIX_Web_Editors.Document_AutoColorizeInsertor_HTMLplus(insertstr, this._ActiveDocument._TextArea);
+                FENRORIX_Web_Editors.Document_AutoColorizeInsertor_HTMLplus(insertstr, this._ActiveDocument._TextArea);
             }
         }
 
@@ -787,7 +782,7 @@ namespace FENRORIX
             if (this._ActiveDocument != null)
             {
                 string insertstr = "<skipDays>Saturday</skipDays>";
-                Web.Editors.Serializers.FENRORIX_Web_Editors.Document_AutoColorizeInsertor_HTMLplus(insertstr, this._ActiveDocument._TextArea);
+                FENRORIX_Web_Editors.Document_AutoColorizeInsertor_HTMLplus(insertstr, this._ActiveDocument._TextArea);
             }
         }
 
@@ -796,7 +791,7 @@ namespace FENRORIX
             if (this._ActiveDocument != null)
             {
                 string insertstr = "<skipHours>17</skipHours>";
-                Web.Editors.Serializers.FENRORIX_Web_Editors.Document_AutoColorizeInsertor_HTMLplus(insertstr, this._ActiveDocument._TextArea);
+                FENRORIX_Web_Editors.Document_AutoColorizeInsertor_HTMLplus(insertstr, this._ActiveDocument._TextArea);
             }
         }
 
@@ -805,7 +800,7 @@ namespace FENRORIX
             if (this._ActiveDocument != null)
             {
                 string insertstr = "<textinput>\n <description>Search</description>\n <title>Search</title>\n <link>http://www.google.com/search?</link>\n <name>s</name>\n</textinput>";
-                Web.Editors.Serializers.FENRORIX_Web_Editors.Document_AutoColorizeInsertor_HTMLplus(insertstr, this._ActiveDocument._TextArea);
+                FENRORIX_Web_Editors.Document_AutoColorizeInsertor_HTMLplus(insertstr, this._ActiveDocument._TextArea);
             }
 
         }

@@ -5,7 +5,6 @@ using System.Windows.Forms.VisualStyles;
 using System.IO;
 using System.Resources;
 using System.Diagnostics;
-using ScintillaNet_DORMEZA;
 
 namespace FENRORIX
 {

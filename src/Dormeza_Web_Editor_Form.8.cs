@@ -7,10 +7,7 @@ using System.ComponentModel;
 using System.Drawing.Printing;
 using System.Xml.Serialization;
 
-using FENRORIX.WinForms.Extensions.Colors;
-using FENRORIX.WinForms.Extensions.Serialization.Xml;
 using FENRORIX.WinForms.WebEditors;
-using FENRORIX.WinForms.Extensions.Xml;
 
 namespace FENRORIX
 {

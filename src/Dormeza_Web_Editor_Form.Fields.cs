@@ -19,6 +19,7 @@ namespace FENRORIX {
         public string _DormezaAppPath;
         public string _DormezaSettingsPath;
         public string strStartUpFile;
+        public string _KeyVerificationURL = "http://127.0.0.1:8765/webeditor/key.php";
 
         public string _UI_FontName = "Courier New";
         public int _UI_FontSize = 10;

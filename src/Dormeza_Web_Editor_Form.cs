@@ -247,6 +247,7 @@ namespace FENRORIX {
                 arrString[177] = _ASPformating.ToString();
 
                 arrString[181] = _ShowFileLinkViewer.ToString();
+                arrString[190] = _KeyVerificationURL;
 
 
                 //start writting

@@ -1,0 +1,141 @@
+using System;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Threading;
+using System.Windows.Forms;
+using FENRORIX;
+using Xunit;
+
+namespace DormezaWebEditor.Tests
+{
+    public class MainFormTests : IDisposable
+    {
+        private readonly string _Dir = Path.Combine(Path.GetTempPath(), "dwe_main_" + Guid.NewGuid().ToString("N"));
+
+        public MainFormTests()
+        {
+            Directory.CreateDirectory(_Dir);
+        }
+
+        public void Dispose()
+        {
+            foreach (Form form in Application.OpenForms.Cast<Form>().ToArray()) form.Dispose();
+            if (Directory.Exists(_Dir)) Directory.Delete(_Dir, true);
+        }
+
+        // starts the program's main window on the settings in _Dir; the activation dialog (no key file) is answered with authButton
+        internal static Dormeza_Web_Editor_Form Start(string dir, string authButton = "button_Try")
+        {
+            Dormeza_Web_Editor_Form form = new Dormeza_Web_Editor_Form();
+            form._DormezaSettingsPath = dir;
+            Modal.Run(() => form.Show(), f =>
+            {
+                if (f is Aut_Form) Modal.Call(f, authButton + "_Click", null, EventArgs.Empty);
+            });
+            return form;
+        }
+
+        // answers a file dialog with a path
+        private static void AnswerFileDialog(Form f, string path, string button)
+        {
+            f.Controls.OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
+            f.Controls.OfType<Button>().First(b => b.Text == button).PerformClick();
+        }
+
+        [Fact]
+        public void StartWithoutKeyIsTheLightEditionAfterTryOutAndEndsOnCancel()
+        {
+            Dormeza_Web_Editor_Form form = Start(_Dir);
+
+            Assert.True(form.Visible);
+            Assert.False(form._PRO);
+            Assert.EndsWith(" light", form.Text);
+            Assert.False(Modal.Get<TabControl>(form, "tabControl_KEYWORDS").TabPages.Contains(Modal.Get<TabPage>(form, "tabPage_Snippets")));
+            form.Close();
+
+            Dormeza_Web_Editor_Form cancelled = Start(_Dir, "button_Cancel");
+            Application.DoEvents();
+            Assert.True(cancelled.IsDisposed);
+        }
+
+        [Fact]
+        public void NewSaveAsOpenTwoSaveAllAndRecentFilesAfterRestart()
+        {
+            string one = Path.Combine(_Dir, "one.html"), two = Path.Combine(_Dir, "two.css");
+            File.WriteAllText(two, "body { color: red; }");
+            Dormeza_Web_Editor_Form form = Start(_Dir);
+            form._FileDialogPath = _Dir;      // the file dialogs start there (Mono's default folder may not exist)
+
+            Modal.Run(() => Modal.Call(form, "button_NEW_Click", null, EventArgs.Empty), f =>
+            {
+                ControlsAndDialogsTests.Click(f, "button_OK");     // first OK shows the layouts
+                ControlsAndDialogsTests.Click(f, "button_OK");
+            });
+            Assert.Contains("<html lang=\"en\">", form._ActiveDocument._TextArea.Text);
+            Modal.Run(() => Modal.Call(form, "button_SAVE_AS_Click", null, EventArgs.Empty), f => AnswerFileDialog(f, one, "Save"));
+            Assert.Equal(form._ActiveDocument._TextArea.Text, File.ReadAllText(one));
+
+            form._ActiveDocument.Close();
+            Modal.Run(() => Modal.Call(form, "button_OPEN_Click", null, EventArgs.Empty), f => AnswerFileDialog(f, "\"one.html\" \"two.css\"", "Open"));
+            Assert.Equal(2, form.MdiChildren.Length);
+            foreach (clsDocumentForm doc in form.MdiChildren) doc._TextArea.Text += "\n/* saved */";
+            Modal.Call(form, "button_SAVEALL_Click", null, EventArgs.Empty);
+            Assert.EndsWith("/* saved */", File.ReadAllText(one));
+            Assert.EndsWith("/* saved */", File.ReadAllText(two));
+            form.Close();
+
+            form = Start(_Dir);
+            Assert.Equal(new[] { two, one }, new[] { "linkLabel_StartUp_File1", "linkLabel_StartUp_File2" }.Select(n => Modal.Get<LinkLabel>(form, n).Text));
+        }
+
+        [Fact]
+        public void SettingsWrittenOnCloseAreReadOnTheNextStart()
+        {
+            Dormeza_Web_Editor_Form form = Start(_Dir);
+            form._UI_syntaxColors.HTML_Tag_Color = Color.FromArgb(12, 34, 56);
+            form._WordWrap = !form._WordWrap;
+            bool wordWrap = form._WordWrap;
+            form.Close();
+
+            form = Start(_Dir);
+
+            Assert.Equal(Color.FromArgb(12, 34, 56).ToArgb(), form._UI_syntaxColors.HTML_Tag_Color.ToArgb());
+            Assert.Equal(wordWrap, form._WordWrap);
+        }
+
+        [Fact]
+        public void LanguageSwitchToCzechChangesTheMenus()
+        {
+            Dormeza_Web_Editor_Form form = Start(_Dir);
+            Assert.Equal("File", Modal.Get<ToolStripMenuItem>(form, "fileToolStripMenuItem").Text);
+
+            Modal.Call(form, "czechToolStripMenuItem_Click", null, EventArgs.Empty);
+
+            Assert.Equal("Soubor", Modal.Get<ToolStripMenuItem>(form, "fileToolStripMenuItem").Text);
+        }
+
+        [Fact]
+        public void TheVerificationServersAnswerSwitchesProOff()
+        {
+            Dormeza_Web_Editor_Form form = Start(_Dir);
+            form._KeyVerificationURL = "http://127.0.0.1:" + (40000 + new Random().Next(20000)) + "/key/";
+            HttpListener server = KeyVerificationServer.Start(form._KeyVerificationURL);
+            try
+            {
+                form._PRO = true;
+                DateTime end = DateTime.Now.AddSeconds(20);
+                System.Collections.Generic.List<string> messages = Modal.Run(() =>
+                {
+                    Modal.Call(form, "_PRO_VerifyKey", "key");
+                    while (form._PRO && DateTime.Now < end) Application.DoEvents();
+                });
+
+                Assert.False(form._PRO);
+                Assert.Contains("denied", messages.Single());
+            }
+            finally { server.Stop(); }
+        }
+    }
+}
