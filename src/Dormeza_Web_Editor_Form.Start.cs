@@ -65,6 +65,7 @@ namespace FENRORIX {
             _UI_Update_RecentlyOpenedFiles();
             _Update_BrowsersChoice();
             _UI_Update_USERButtonsText();
+            _UI_Update_Favorites();
             _PorterFTP_Mini_ReadSettings_FromFile(_DormezaSettingsPath + "/data/settings/PorterFTP_Mini.porte");
 
             panel_Up.Visible = mainPanelToolStripMenuItem.Checked = _Show_MainPanel;
@@ -342,6 +343,14 @@ namespace FENRORIX {
                 MenuItem_CodeReferencesPanel.Text = "Panel záložek a stromu kódu";
                 folderBrowserToolStripMenuItem.Text = "Soubory";
                 zoomToolStripMenuItem.Text = "Lupa";
+                insertToolStripMenuItem.Text = "Vložit";
+                hrToolStripMenuItem.Text = "Vodorovná čára <hr>...";
+                orderedListToolStripMenuItem.Text = "Číslovaný seznam <ol>...";
+                unorderedListToolStripMenuItem.Text = "Nečíslovaný seznam <ul>...";
+                definitionListToolStripMenuItem.Text = "Seznam definic <dl>...";
+                tableToolStripMenuItem.Text = "Tabulka <table>...";
+                multimediaToolStripMenuItem.Text = "Multimédia...";
+                linkColorsToolStripMenuItem.Text = "Barvy odkazů (CSS a:link)...";
                 previewToolStripMenuItem.Text = "Náhled";
                 refreshToolStripMenuItem.Text = "Náhled / obnovit";
                 backToolStripMenuItem.Text = "Zpět";
@@ -368,7 +377,6 @@ namespace FENRORIX {
                 ToolStripMenuItem_GettingStarted.Text = "Začínáme";
                 ToolStripMenuItem_UserGuide.Text = "Uživatelská příručka";
                 codeHelpToolStripMenuItem.Text = "Nápověda ke kódu";
-                ToolStripMenuItem_OnlinetFunctionReference.Text = "Online reference funkcí";
                 MenuItem_CheckUpdates.Text = "Zkontrolovat aktualizace";
                 bugerrorReportToolStripMenuItem.Text = "Nahlásit chybu";
                 MenuItem_UsersForum.Text = "Fórum uživatelů";
@@ -376,12 +384,13 @@ namespace FENRORIX {
                 aboutToolStripMenuItem.Text = "O programu";
                 setCodeToolStripMenuItem.Text = "Nastavit kód...";
                 ToolStripMenuItem_PHPInsert.Text = "Vložit";
+                ToolStripMenuItem_OnlinetFunctionReference.Text = "Online reference funkcí";
                 button_Startup_NewFile.Text = "Nový dokument";
                 button_Startup_Open.Text = "Otevřít dokument";
                 label_StartUp_RecentFiles.Text = "Naposledy otevřené soubory:";
                 linkLabel_ClearRecentFiles.Text = "Vymazat seznam";
                 linkLabel_BuyPROversion.Text = "Koupit PRO verzi";
-                label_napisFavorite.Text = "Oblíbené tagy: pravé tlačítko myši na tagu jej přidá sem";
+                label_napisFavorite.Text = "Oblíbené tagy:";
                 linkLabel_PorterFTP_mini_set.Text = "Nastavení";
                 linkLabel_FTP_show_CommandsPanel.Text = "Příkazy";
                 linkLabel_BrowsersChoice_set.Text = "Prohlížeče";
@@ -426,6 +435,14 @@ namespace FENRORIX {
                 MenuItem_CodeReferencesPanel.Text = "Bookmarks and code tree panel";
                 folderBrowserToolStripMenuItem.Text = "Files";
                 zoomToolStripMenuItem.Text = "Zoom";
+                insertToolStripMenuItem.Text = "Insert";
+                hrToolStripMenuItem.Text = "Horizontal line <hr>...";
+                orderedListToolStripMenuItem.Text = "Ordered list <ol>...";
+                unorderedListToolStripMenuItem.Text = "Unordered list <ul>...";
+                definitionListToolStripMenuItem.Text = "Definition list <dl>...";
+                tableToolStripMenuItem.Text = "Table <table>...";
+                multimediaToolStripMenuItem.Text = "Multimedia...";
+                linkColorsToolStripMenuItem.Text = "Link colors (CSS a:link)...";
                 previewToolStripMenuItem.Text = "Preview";
                 refreshToolStripMenuItem.Text = "Preview / refresh";
                 backToolStripMenuItem.Text = "Back";
@@ -452,7 +469,6 @@ namespace FENRORIX {
                 ToolStripMenuItem_GettingStarted.Text = "Getting started";
                 ToolStripMenuItem_UserGuide.Text = "User guide";
                 codeHelpToolStripMenuItem.Text = "Code help";
-                ToolStripMenuItem_OnlinetFunctionReference.Text = "Online function reference";
                 MenuItem_CheckUpdates.Text = "Check for updates";
                 bugerrorReportToolStripMenuItem.Text = "Bug / error report";
                 MenuItem_UsersForum.Text = "Users forum";
@@ -460,12 +476,13 @@ namespace FENRORIX {
                 aboutToolStripMenuItem.Text = "About";
                 setCodeToolStripMenuItem.Text = "Set code...";
                 ToolStripMenuItem_PHPInsert.Text = "Insert";
+                ToolStripMenuItem_OnlinetFunctionReference.Text = "Online function reference";
                 button_Startup_NewFile.Text = "New document";
                 button_Startup_Open.Text = "Open document";
                 label_StartUp_RecentFiles.Text = "Recently opened files:";
                 linkLabel_ClearRecentFiles.Text = "Clear the list";
                 linkLabel_BuyPROversion.Text = "Buy PRO version";
-                label_napisFavorite.Text = "Favorite tags: right click on a tag button adds it here";
+                label_napisFavorite.Text = "Favorite tags:";
                 linkLabel_PorterFTP_mini_set.Text = "Settings";
                 linkLabel_FTP_show_CommandsPanel.Text = "Commands";
                 linkLabel_BrowsersChoice_set.Text = "Browsers";
