@@ -107,7 +107,7 @@ namespace FENRORIX
 
                                     //if subdirectory on server is not nulll or empty
                                     if (_PorterFTP_Mini_Subdirectory != null && _PorterFTP_Mini_Subdirectory != " " && _PorterFTP_Mini_Subdirectory != "")
-                                        result = _ftp_class._Upload_direct(_strPath, _strCurrentFTP_Directory + _PorterFTP_Mini_Subdirectory);
+                                        result = _ftp_class._Upload_direct(_strPath, _strCurrentFTP_Directory.TrimEnd('/') + "/" + _PorterFTP_Mini_Subdirectory);
                                     //directly on server
                                     else
                                         result = _ftp_class._Upload_direct(_strPath, _strCurrentFTP_Directory);
@@ -189,7 +189,7 @@ namespace FENRORIX
                     this.pictureBox_PorterFTP_mini_updatedYES.Visible = false;
                     this.pictureBox_PorterFTP_mini_updatedNO.Visible = true;
                 }
-                timer_PorterFTP_Mini.Enabled = true;
+                BeginInvoke(new MethodInvoker(timer_PorterFTP_Mini.Start));    // the upload thread has no message loop for the timer
             }
             catch (System.Exception exc)
             {

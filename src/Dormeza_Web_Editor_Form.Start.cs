@@ -66,6 +66,10 @@ namespace FENRORIX {
             _Update_BrowsersChoice();
             _UI_Update_USERButtonsText();
             _PorterFTP_Mini_ReadSettings_FromFile(_DormezaSettingsPath + "/data/settings/PorterFTP_Mini.porte");
+            _ftp_class = new FENRORIX_FTPClient_Class(_Language);
+            _ftp_class._e_Message_Recieved += new FENRORIX_FTPClient_Message_Recieved(_ftp_class__e_Message_Recieved);
+            _ftp_class._e_Message_Sended += new FENRORIX_FTPClient_Message_Sended(_ftp_class__e_Message_Sended);
+            _ftp_class._e_InternalMessage_recieved += new FENRORIX_FTPClient_InternalMessage_Recieved(_ftp_class__e_InternalMessage_recieved);
 
             panel_Up.Visible = mainPanelToolStripMenuItem.Checked = _Show_MainPanel;
             panel_Favorites.Visible = favoriteTagsPanelToolStripMenuItem.Checked = _Show_FavoriteTagsPanel;
