@@ -186,7 +186,7 @@ namespace FENRORIX {
                     nCnt++;
                 else { //Directory
                     if (remFilenames[i] != null && remFilenames[i].Length > 0)
-                        Directory.CreateDirectory(localDir + "\\" + remFilenames[i]);
+                        Directory.CreateDirectory(Path.Combine(localDir, remFilenames[i]));
                 }
             }
 
@@ -299,7 +299,7 @@ namespace FENRORIX {
 
             //Check Local Directory, if no file name given
             if (locDir != "" && (locDir[locDir.Length - 1] != '\\' && locDir[locDir.Length - 1] != '/'))
-                locDir = locDir + "\\";
+                locDir = locDir + Path.DirectorySeparatorChar;
             string sLocalFilename = locDir;
                         
             //Validate locadFilename
@@ -324,8 +324,7 @@ namespace FENRORIX {
             int nReadBytesCount = 0;
             FileStream LocalFilestream = File.Create(sLocalFilename);
 
-            long LocalFileSize = LocalFilestream.Length;      
-            lProgressForm._CurrentSizeoOfFileToLoad = LocalFileSize;
+            long LocalFileSize = lProgressForm._CurrentSizeoOfFileToLoad;      //the SIZE value _Download set
             int timerSlower = 0;
             
             while ((nReadBytesCount = socketData.Receive(aryBlockData, aryBlockData.Length, SocketFlags.None)) > 0) {
@@ -512,7 +511,7 @@ namespace FENRORIX {
                 string _nameFileG = Path.GetFileName(locFilename);
 
                 //Jestli soubor obsahuje nepovolený či nedoporučený znak, tak ho nenahráváme.
-                char[] _nepovoleneZnaky = new char[] { '-', ' ', '?', '<', '>', ':', '!', '*', '+', '£' };
+                char[] _nepovoleneZnaky = new char[] { ' ', '?', '<', '>', ':', '!', '*', '+', '£' };
 
                 if (_nameFileG.IndexOfAny(_nepovoleneZnaky) == -1) {
                     _Upload_single(locFilename, remDir, lProgressForm);
@@ -817,7 +816,7 @@ namespace FENRORIX {
             }
             catch (Exception ex) {
                 WriteLog("Reading response from server failed :" + ex.Message);
-                _Disconnect();              //If Fetch cath 1 : Close connection
+                _Cleanup();                 //If Fetch cath 1 : Close connection (a QUIT would wait for a reply that can't be read)
                 return null;
             }
         }
@@ -957,6 +956,7 @@ namespace FENRORIX {
                                 throw (new FtpClientException(sResponse));
 
                             //Remove the extra linefeed and carriage-return characters from the list of files                            
+                            if (sFileStream.Length > 0 && !sFileStream.StartsWith("total")) sFileStream = "total\n" + sFileStream;   //vsftpd sends no total line
                             string[] aryTmp = sFileStream.Replace("\r", "").Split('\n');
                             if (aryTmp.Length < 2)
                                 return null;
@@ -1107,15 +1107,14 @@ namespace FENRORIX {
             if (strDirName == null) return;
 
             _DeleteDirectoryLoop(strDirName);
-            _FTP_DeleteFile(strDirName); //delete the top dir
+            _FTP_DeleteEmptyDirectory(strDirName); //delete the top dir
         }
 
         private void _DeleteDirectoryLoop(string strDirName) {
 
             if (!_Connected) return;
 
-            _FTP_SetCurrentDirectory(strDirName);   //enter the specified dir
-            string[] files = _FTP_GetDirectoryList("", DirMode.NamesOnly);
+            string[] files = _FTP_GetDirectoryList(strDirName, DirMode.NamesOnly);   //the paths stay relative to where it started
 
             if (files == null) return;
 
@@ -1125,12 +1124,11 @@ namespace FENRORIX {
             //CHeck all dirs inside
             foreach (string strFile in tempFiles) {
                 if (strFile.IndexOf(".") == -1) {
-                    _DeleteDirectoryLoop(strFile); //recursively loop through the dirs
+                    _FTP_DeleteDirectory(strFile); //recursively loop through the dirs
                 }
             }
 
             //Delete Specified Directory
-            _FTP_SetCurrentDirectory(strDirName);
 
             foreach (string strFile in files) {
                 _FTP_DeleteFile(strDirName + "/" + strFile);

@@ -69,6 +69,15 @@ namespace DormezaWebEditor.Tests
             return doc;
         }
 
+        // the main window's FTP client, logged in with the PorterFTP settings
+        private static FENRORIX_FTPClient_Class Client(Dormeza_Web_Editor_Form form)
+        {
+            FENRORIX_FTPClient_Class client = Modal.Get<FENRORIX_FTPClient_Class>(form, "_ftp_class");
+            client._Connect(form._PorterFTP_Mini_Server);
+            Assert.True(client._Login(form._PorterFTP_Mini_Username, form._PorterFTP_Mini_Password));
+            return client;
+        }
+
         private static string[] Commands(Dormeza_Web_Editor_Form form)
         {
             return Modal.Get<ListBox>(form, "listBox_PorterFTP_Mini_Commands").Items.Cast<object>().Select(o => o.ToString()).ToArray();
@@ -114,6 +123,60 @@ namespace DormezaWebEditor.Tests
 
             Assert.Equal(new[] { "127.0.0.1", "anonymous", "dormeza@localhost", "pub/site" },
                 new[] { form._PorterFTP_Mini_Server, form._PorterFTP_Mini_Username, form._PorterFTP_Mini_Password, form._PorterFTP_Mini_Subdirectory });
+        }
+
+        [Fact]
+        public void FolderHoldingASubfolderIsMadeListedRenamedAndDeleted()
+        {
+            FENRORIX_FTPClient_Class client = Client(Start("dormeza@localhost"));
+            string folder = "pub/" + _Id;
+
+            client._FTP_CreateNewDirectory(folder);
+            client._FTP_CreateNewDirectory(folder + "/sub");
+            File.WriteAllText(Path.Combine(Pub, _Id, "sub", "page.html"), "<p>sub</p>");
+
+            Assert.Equal(new[] { "sub" }, client._FTP_GetDirectoryList(folder, FENRORIX_FTPClient_Class.DirMode.NamesOnly));
+            client._FTP_RenameFile(folder, folder + "_new");
+            Assert.True(File.Exists(Path.Combine(Pub, _Id + "_new", "sub", "page.html")));
+            Assert.False(Directory.Exists(Path.Combine(Pub, _Id)));
+            client._FTP_DeleteDirectory(folder + "_new");
+            Assert.False(Directory.Exists(Path.Combine(Pub, _Id + "_new")));
+            client._Disconnect();
+        }
+
+        [Fact]
+        public void FolderIsUploadedWithTheOverwriteQuestionAndDownloaded()
+        {
+            Dormeza_Web_Editor_Form form = Start("dormeza@localhost");
+            FENRORIX_FTPClient_Class client = Client(form);
+            string local = Path.Combine(_Dir, _Id), down = Path.Combine(_Dir, "down");
+            Directory.CreateDirectory(Path.Combine(local, "inner"));
+            Directory.CreateDirectory(down);
+            File.WriteAllText(Path.Combine(local, "a-1.html"), "<p>one</p>");
+            File.WriteAllText(Path.Combine(local, "inner", "b.css"), "p { }");
+            client._FTP_SetCurrentDirectory("pub");
+            LoadingProgressForm progress = new LoadingProgressForm("en");
+            progress.Show(form);
+
+            string asked = "";
+            Assert.Empty(Modal.Run(() =>
+            {
+                client._UploadDirectory(local, progress);
+                File.WriteAllText(Path.Combine(local, "a-1.html"), "<p>two</p>");
+                client._UploadDirectory(local, progress);
+            }, f => { asked += ((OverwriteForm)f)._File + " "; ControlsAndDialogsTests.Click(f, "button_YesAll"); }));     // no file refused
+
+            Assert.Equal("a-1.html b.css ", asked);      // each folder's files that were there
+            Assert.Equal("<p>two</p>", File.ReadAllText(Path.Combine(Pub, _Id, "a-1.html")));
+            Assert.Equal("p { }", File.ReadAllText(Path.Combine(Pub, _Id, "inner", "b.css")));
+            client._FTP_SetCurrentDirectory(_Id);
+            progress = new LoadingProgressForm("en");
+            progress.Show(form);
+            client._Download(client._FTP_GetDirectoryList("", FENRORIX_FTPClient_Class.DirMode.NamesOnly), down, progress);
+            Assert.Equal("<p>two</p>", File.ReadAllText(Path.Combine(down, "a-1.html")));
+            Assert.True(Directory.Exists(Path.Combine(down, "inner")));
+            Assert.Equal(10, progress._CurrentSizeoOfFileToLoad);     // the size the server gave
+            client._Disconnect();
         }
     }
 }
