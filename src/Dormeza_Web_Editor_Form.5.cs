@@ -526,6 +526,7 @@ namespace FENRORIX
         private void axWebBrowser1_DocumentCompleted(object sender, WebBrowserDocumentCompletedEventArgs e)
         {
             axWebBrowser1.AllowNavigation = false;
+            axWebBrowser1.Document.Click += new HtmlElementEventHandler(axWebBrowser1_Document_Click);
         }
 
         private void pictureBox_Minipreview_Click(object sender, EventArgs e)

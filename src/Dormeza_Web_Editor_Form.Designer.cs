@@ -313,7 +313,7 @@ namespace FENRORIX
                                         if (intPosition2 != - 1) {
                                             if (strTMP.Trim()[intPosition2 + 1] == '"') {
                                                 intPosition2 = strTMP.ToLower().IndexOf(" " + strAttribute);
-                                                intTmp = intPosition2;
+                                                int intAttribute = intPosition2;
                                                 //eg style="....
                                                 //kde pozice za len attributu
                                                 //      8 9 + len(attribute)
@@ -327,7 +327,7 @@ namespace FENRORIX
                                                 //      i2      i3
                                                 if (intPosition3 != - 1) {
                                                     if (strNewValue == "" || strNewValue == null) {
-                                                        strTMP = strTMP.Substring(0, intTmp + 1) + strTMP.Remove(0, intPosition3);
+                                                        strTMP = strTMP.Substring(0, intAttribute + 1) + strTMP.Remove(0, intPosition3 + 1);
                                                         _ActiveDocument._TextArea.Select(intTmp, intTmp2-intTmp+1);
                                                         _ActiveDocument._TextArea.SelectedText = strTMP;
                                                     }

@@ -75,7 +75,7 @@ namespace FENRORIX {
         public string _FileDialogPath = "";
         public ArrayList mFavoritesArray = new ArrayList();
         public RecentlyOpenedFiles_ArrayList _RecentlyOpenedFiles_Array = new RecentlyOpenedFiles_ArrayList();
-        public ArrayList _BrowsersChoice_Array = new ArrayList();
+        public ArrayList _BrowsersChoice_Array = new ArrayList(new string[] { "default", "default", "default", "default" });
         public string[,] _SnippetsArray;
 
         public string _FTPpath = "";

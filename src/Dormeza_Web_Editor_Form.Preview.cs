@@ -31,7 +31,7 @@ namespace FENRORIX {
                 textBox_Left_LPEC_body.Text = _GetTag(strHTML, "<body");
                 int intTitle = strHTML.IndexOf("<title>");
                 int intTitleEnd = strHTML.IndexOf("</title>");
-                textBox_Left_LPEC_title.Text = (intTitle != -1 && intTitleEnd > intTitle) ? strHTML.Substring(intTitle + 7, intTitleEnd - intTitle - 7) : "";
+                textBox_Left_LPEC_title.Text = (intTitle != -1 && intTitleEnd > intTitle) ? _ActiveDocument._TextArea.Text.Substring(intTitle + 7, intTitleEnd - intTitle - 7) : "";
                 listView_Left_Preview_Tools_Attributes.Items.Clear();
                 tabControl_KEYWORDS.Visible = false;
                 panel_Left_Preview.Visible = true;

@@ -202,10 +202,11 @@ namespace FENRORIX {
                     _PHPfunctionAutocomplete = _ConvertToBool(arrString[151]);
                     _JSformating = _ConvertToBool(arrString[152]);
                     _Highlite_PairTags = _ConvertToBool(arrString[153]);
-                    _BrowsersChoice_Array.Clear();
-                    if (arrString[155] != "default")
+                    if (arrString[155] != "default") {
+                        _BrowsersChoice_Array.Clear();
                         foreach (string strBrowser in arrString[155].Split('|'))
                             if (strBrowser != "") _BrowsersChoice_Array.Add(strBrowser);
+                    }
 
                     _ShortcutsAllowed = _ConvertToBool(arrString[156]);
                     _BIUtags_replacement = arrString[157];
