@@ -83,6 +83,9 @@ namespace DormezaWebEditor.Tests
             Assert.Equal("//var a;\n//var b;\nvar c;", js._TextArea.Text);
             js._CommentUninsert();
             Assert.Equal("var a;\nvar b;\nvar c;", js._TextArea.Text);
+            js._TextArea.Select(0, 14);     // two whole lines, as shift+Down selects them
+            js._CommentInsert();
+            Assert.Equal("//var a;\n//var b;\nvar c;", js._TextArea.Text);
 
             clsDocumentForm htm = Open("b.htm", "<p>a</p>\n <p>b</p>\n");
             htm._TextArea.SelectAll();

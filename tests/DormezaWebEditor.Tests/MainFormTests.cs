@@ -6,6 +6,7 @@ using System.Net;
 using System.Threading;
 using System.Windows.Forms;
 using FENRORIX;
+using FENRORIX.WinForms.WebEditors.Controls;
 using Xunit;
 
 namespace DormezaWebEditor.Tests
@@ -88,6 +89,40 @@ namespace DormezaWebEditor.Tests
 
             form = Start(_Dir);
             Assert.Equal(new[] { two, one }, new[] { "linkLabel_StartUp_File1", "linkLabel_StartUp_File2" }.Select(n => Modal.Get<LinkLabel>(form, n).Text));
+        }
+
+        // types the keys into the editor as the keyboard does
+        private static void Type(Control box, string keys)
+        {
+            foreach (char key in keys) Modal.Call(box, "WndProc", Message.Create(box.Handle, 0x102 /* WM_CHAR */, (IntPtr)key, IntPtr.Zero));
+        }
+
+        [Fact]
+        public void UndoGivesBackTheTextBeforeACutAndRedoTheTypedBraces()
+        {
+            string txt = Path.Combine(_Dir, "notes.txt"), css = Path.Combine(_Dir, "style.css");
+            File.WriteAllText(txt, "one two\nthree");
+            File.WriteAllText(css, "p {}\n");
+            Dormeza_Web_Editor_Form form = Start(_Dir);
+            form.OpenFile(txt);
+            SyntaxHighlightingTextBox box = form._ActiveDocument._TextArea;
+            box.Select(box.TextLength, 0);
+            Type(box, "abc");
+            box.Select(0, 4);
+
+            Modal.Call(form, "cutToolStripMenuItem_Click", null, EventArgs.Empty);
+            Assert.Equal("two\nthreeabc", box.Text);
+            Modal.Call(form, "undoToolStripMenuItem_Click", null, EventArgs.Empty);
+            Assert.Equal("one two\nthreeabc", box.Text);
+
+            form.OpenFile(css);
+            box = form._ActiveDocument._TextArea;
+            box.Select(box.TextLength, 0);
+            Type(box, "b { }");
+            Modal.Call(form, "undoToolStripMenuItem_Click", null, EventArgs.Empty);
+            Assert.Equal("p {}\nb { ", box.Text);
+            Modal.Call(form, "redoToolStripMenuItem_Click", null, EventArgs.Empty);
+            Assert.Equal("p {}\nb { }", box.Text);
         }
 
         [Fact]

@@ -61,6 +61,36 @@ namespace DormezaWebEditor.Tests
             Assert.Equal(expected.ToArgb(), SyntaxHighlightingTests.ColorAt(doc._TextArea, index + 1).ToArgb());
         }
 
+        [Fact]
+        public void InsertsAtTheEndOfALineClickedPast()
+        {
+            clsDocumentForm doc = Open("html", "<html>\n<body>\n</body>");
+            MouseEventArgs click = new MouseEventArgs(MouseButtons.Left, 1, doc._TextArea.Width - 20, doc._TextArea.GetPositionFromCharIndex(7).Y + 3, 0);
+            Modal.Call(doc._TextArea, "OnMouseDown", click);
+            Modal.Call(doc._TextArea, "OnMouseUp", click);
+
+            Modal.Run(() => Modal.Call(_Form, "button_ColorCode_Click", null, EventArgs.Empty),
+                f => f.Controls.OfType<Button>().First(b => b.Text == "OK").PerformClick());
+
+            Assert.Equal("<html>\n<body>#000000\n</body>", doc._TextArea.Text);
+            Assert.Equal(_Form._UI_syntaxColors.HTML_Value_Color.ToArgb(), SyntaxHighlightingTests.ColorAt(doc._TextArea, 15).ToArgb());
+        }
+
+        [Fact]
+        public void InsertsATagOfSeveralLinesInItsColours()
+        {
+            clsDocumentForm doc = Open("wml", "<card>\n</card>");
+            doc._TextArea.Select(6, 0);
+
+            Modal.Call(_Form, "compartD_Button_WML_Tables_Click", null, null);
+
+            string text = doc._TextArea.Text;
+            Assert.Equal("<card><table columns=\"3\" >\n <tr>\n <td>Cell 1</td>\n <td>Cell 2</td>\n <td>Cell 3</td>\n </tr>\n</table>\n</card>", text);
+            foreach (var expected in new[] { Tuple.Create("columns", _Form._UI_syntaxColors.HTML_Attribute_Color), Tuple.Create("\"3\"", _Form._UI_syntaxColors.HTML_Value_Color),
+                                             Tuple.Create("Cell 1", _Form._UI_syntaxColors.HTML_DefaultText_Color), Tuple.Create("</table>", _Form._UI_syntaxColors.HTML_Tag_Color) })
+                Assert.True(expected.Item2.ToArgb() == SyntaxHighlightingTests.ColorAt(doc._TextArea, text.IndexOf(expected.Item1) + 1).ToArgb(), expected.Item1);
+        }
+
         [Theory]
         [InlineData("listBox_MySQL1", "SELECT", "listBox_MySQL1_DoubleClick")]
         [InlineData("listBox_XML_DOM_Events", "click", "listBox_XML_DOM_Events_DoubleClick")]

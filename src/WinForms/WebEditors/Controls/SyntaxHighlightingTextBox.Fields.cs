@@ -62,7 +62,7 @@ namespace FENRORIX.WinForms.WebEditors.Controls
             mUndoList = new ArrayList();
             mRedoStack = new Stack();
             mBookmarks = new ArrayList();
-            mLastInfo = new UndoRedoInfo("", new Win32.POINT(), 0, mBookmarks);
+            mLastInfo = mCurrentInfo = new UndoRedoInfo("", new Win32.POINT(), 0, mBookmarks);
         }
 
         /// <summary>
@@ -110,6 +110,62 @@ namespace FENRORIX.WinForms.WebEditors.Controls
                 }
                 base.Rtf = sb.ToString();
             }
+        }
+
+        /// <summary>Mono's RichTextBox counts each line break of the selection twice: this is the selected text's length.</summary>
+        public new int SelectionLength
+        {
+            get { return SelectedText.Length; }
+            set { base.SelectionLength = value; }
+        }
+
+        /// <summary>
+        /// Mono's RichTextBox breaks on a colour set on an empty selection (at a line's end, or when the text then inserted
+        /// holds a line break): the colour is kept and given to the text inserted next at that place.
+        /// </summary>
+        public new Color SelectionColor
+        {
+            get { return base.SelectionColor; }
+            set
+            {
+                if (SelectionLength > 0) base.SelectionColor = value;
+                else
+                {
+                    mInsertionColor = value;
+                    mInsertionStart = SelectionStart;
+                    mInsertionTextLength = TextLength;
+                }
+            }
+        }
+
+        /// <summary>the text inserted gets the colour SelectionColor was given there (ColorInsertedText)</summary>
+        public new string SelectedText
+        {
+            get { return base.SelectedText; }
+            set
+            {
+                if (SelectionStart != mInsertionStart) mInsertionColor = Color.Empty;
+                mInsertedTextEnd = SelectionStart + (value ?? "").Length;
+                base.SelectedText = value;
+                mInsertedTextEnd = -1;
+            }
+        }
+
+        /// <summary>
+        /// first thing as the text changes: puts the caret after the text SelectedText inserted (Mono's RichTextBox now and
+        /// then leaves it before), and colours that text, or a key typed, where SelectionColor was set on an empty selection
+        /// </summary>
+        private void ColorInsertedText()
+        {
+            int iEnd = mInsertedTextEnd < 0 ? SelectionStart : mInsertedTextEnd;
+            if (mInsertedTextEnd >= 0) Select(iEnd, 0);
+            Color color = mInsertionColor;
+            mInsertionColor = Color.Empty;
+            if (color.IsEmpty || iEnd <= mInsertionStart || SelectionLength > 0) return;
+            if (mInsertedTextEnd < 0 && iEnd - mInsertionStart != TextLength - mInsertionTextLength) return;
+            Select(mInsertionStart, iEnd - mInsertionStart);
+            base.SelectionColor = color;
+            Select(iEnd, 0);
         }
 
         protected override void Dispose(bool disposing)
@@ -237,40 +293,76 @@ namespace FENRORIX.WinForms.WebEditors.Controls
             mLastCursorLine = iLine;
         }
 
-        /// <summary>keeps the last state as an undo step</summary>
+        /// <summary>the text, scroll position and cursor now</summary>
+        private UndoRedoInfo UndoRedoState()
+        {
+            return new UndoRedoInfo(Text, GetScrollPos(), SelectionStart, mBookmarks);
+        }
+
+        /// <summary>the text loaded, coloured or not, is where undo begins</summary>
+        private void UndoRedoBaseline()
+        {
+            mInitialRecoloring = false;
+            if (mIsUndo) return;
+            mRedoStack.Clear();
+            mUndoList.Clear();
+            mLastInfo = UndoRedoState();
+        }
+
+        /// <summary>
+        /// ends the edit begun at mLastInfo as an undo step: the next begins at the text as it was before the
+        /// change now made (mCurrentInfo, the text after the last change OnTextChanged saw)
+        /// </summary>
         private void GatherUndo()
         {
             mRedoStack.Clear();
-            mUndoList.Insert(0, mLastInfo);
+            if (mLastInfo.Text != mCurrentInfo.Text) mUndoList.Insert(0, mLastInfo);
             while (mUndoList.Count > mMaxUndoRedoSteps) mUndoList.RemoveAt(mMaxUndoRedoSteps);
-            mLastInfo = new UndoRedoInfo(Rtf, GetScrollPos(), SelectionStart, mBookmarks);
+            mLastInfo = mCurrentInfo;
+            // the rest of the changes made before the program is idle again (the pieces of one insert) are the same step
+            mUndoInfoJustGathered = true;
+            Application.Idle -= UndoStepEnd;
+            Application.Idle += UndoStepEnd;
         }
 
-        /// <summary>back to the last undo step; the present text goes on the redo stack (Mono's RichTextBox.Undo loses text)</summary>
+        private void UndoStepEnd(object sender, EventArgs e)
+        {
+            Application.Idle -= UndoStepEnd;
+            mUndoInfoJustGathered = false;
+        }
+
+        /// <summary>
+        /// back to where the edit in progress began, or to the undo step before it; the present text goes on the redo
+        /// stack. The text is kept, not the RTF: Mono's RichTextBox.Undo loses text, and its RTF loses braces and accents.
+        /// </summary>
         public new void Undo()
         {
-            if (mUndoList.Count == 0) return;
-            mRedoStack.Push(new UndoRedoInfo(Rtf, GetScrollPos(), SelectionStart, mBookmarks));
-            UndoRedoInfo info = (UndoRedoInfo)mUndoList[0];
-            mUndoList.RemoveAt(0);
-            UndoRedoRestore(info);
+            UndoRedoInfo now = UndoRedoState();
+            if (now.Text == mLastInfo.Text)
+            {
+                if (mUndoList.Count == 0) return;
+                mLastInfo = (UndoRedoInfo)mUndoList[0];
+                mUndoList.RemoveAt(0);
+            }
+            mRedoStack.Push(now);
+            UndoRedoRestore(mLastInfo);
         }
 
         public new void Redo()
         {
             if (mRedoStack.Count == 0) return;
-            mUndoList.Insert(0, new UndoRedoInfo(Rtf, GetScrollPos(), SelectionStart, mBookmarks));
-            UndoRedoRestore((UndoRedoInfo)mRedoStack.Pop());
+            mUndoList.Insert(0, UndoRedoState());
+            mLastInfo = (UndoRedoInfo)mRedoStack.Pop();
+            UndoRedoRestore(mLastInfo);
         }
 
         private void UndoRedoRestore(UndoRedoInfo info)
         {
             mIsUndo = true;
-            // Mono's Rtf ends the last line with \par too: read back, that would be one more line
-            Rtf = Regex.Replace(info.Rtf, @"\\par\s*}\s*$", "}");
+            Text = info.Text;
+            SyntaxRecolorize();
             SelectionStart = info.CursorLocation;
             SetScrollPos(info.ScrollPos);
-            mLastInfo = info;
             mIsUndo = false;
         }
 
@@ -331,6 +423,8 @@ namespace FENRORIX.WinForms.WebEditors.Controls
         private Hashtable HighlightingFonts;
         private NumbersDescriptor_Class mNumbersDescriptor;
         private Color mcInputSyntaxRecoloringCurrentSelectionColorValue;
+        private Color mInsertionColor = Color.Empty;
+        private int mInsertionStart, mInsertionTextLength, mInsertedTextEnd = -1;
 
         private SeperaratorCollection mSeperators_HTML, mSeperators_Style, mSeperators_PHP, mSeperators_ASP, mSeperators_Ruby;
         private HighLightDescriptorCollection mHighlightDescriptorsHTML, mHighlightDescriptorsCSS, mHighlightDescriptorsPHP, mHighlightDescriptorsASP, mHighlightDescriptorsRuby;
@@ -345,7 +439,7 @@ namespace FENRORIX.WinForms.WebEditors.Controls
         private int mMaxUndoRedoSteps = 50;
         private ArrayList mUndoList;
         private Stack mRedoStack;
-        private UndoRedoInfo mLastInfo;
+        private UndoRedoInfo mLastInfo, mCurrentInfo;
         private ArrayList mBookmarks;
     }
 }

@@ -50,18 +50,18 @@ namespace FENRORIX.WinForms.WebEditors.Controls
     }
 
     /// <summary>
-    /// One undo step: the text with its colours, the scroll position and the cursor.
+    /// One undo step: the text, the scroll position and the cursor.
     /// </summary>
     public class UndoRedoInfo
     {
-        public readonly string Rtf;
+        public readonly string Text;
         public readonly Win32.POINT ScrollPos;
         public readonly int CursorLocation;
         public readonly ArrayList Bookmarks;
 
-        public UndoRedoInfo(string rtf, Win32.POINT scrollPos, int cursorLocation, ArrayList bookmarks)
+        public UndoRedoInfo(string text, Win32.POINT scrollPos, int cursorLocation, ArrayList bookmarks)
         {
-            Rtf = rtf;
+            Text = text;
             ScrollPos = scrollPos;
             CursorLocation = cursorLocation;
             Bookmarks = bookmarks;

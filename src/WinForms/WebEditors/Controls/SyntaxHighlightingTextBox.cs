@@ -190,6 +190,7 @@ namespace FENRORIX.WinForms.WebEditors.Controls
         {
             try
             {
+                ColorInsertedText();
                 if (mParsing) return;
                 if (!Allow_TextChangedEvents) return;
 
@@ -234,10 +235,16 @@ namespace FENRORIX.WinForms.WebEditors.Controls
 
                 if (mSyntax_ColorNow) SyntaxRecolorize();
                 else if (bGatherUndo) GatherUndo();
+                // a text nothing colours (.txt, colouring off): its undo begins here
+                if (mInitialRecoloring && TextLength > 0) UndoRedoBaseline();
             }
             catch (System.Exception err)
             {
                 if (mTestingShowErrorMessages) MessageBox.Show(err.ToString());
+            }
+            finally
+            {
+                mCurrentInfo = UndoRedoState();
             }
         }
 
@@ -641,17 +648,7 @@ namespace FENRORIX.WinForms.WebEditors.Controls
 
                             this.SelectionStart = iLastSelectionStart;
 
-                            if (mInitialRecoloring)
-                            {
-                                mInitialRecoloring = false;
-
-                                if (!mIsUndo)
-                                {
-                                    mRedoStack.Clear();
-                                    mUndoList.Clear();
-                                    mLastInfo = new UndoRedoInfo(Rtf, GetScrollPos(), SelectionStart, mBookmarks);
-                                }
-                            }
+                            if (mInitialRecoloring) UndoRedoBaseline();
                         }
                     }
                 }
