@@ -21,8 +21,8 @@ namespace FENRORIX
             try
             {
                 int num;
-                num = _TextArea.SelectionStart + 1;
-                if (num < _TextArea.TextLength)
+                num = _TextArea.SelectionStart + _TextArea.SelectionLength;
+                if (num <= _TextArea.TextLength)
                 {
                     if (_MatchCase) num = _TextArea.Find(strTextToFind, num, System.Windows.Forms.RichTextBoxFinds.MatchCase); else num = _TextArea.Find(strTextToFind, num, System.Windows.Forms.RichTextBoxFinds.None);
                 }

@@ -680,7 +680,7 @@ namespace FENRORIX
                     foreach (Form _form in this.MdiChildren)
                     {
                         _ActiveForm = (clsDocumentForm)_form;
-                        _ActiveForm._SaveFile();
+                        if (_ActiveForm._Path != null) _ActiveForm._SaveFile();
                     }
                     if (_Language == "cz")
                         showStatusBarMessage("Soubory byly uloženy.");

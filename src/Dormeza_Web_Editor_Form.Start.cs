@@ -28,6 +28,9 @@ namespace FENRORIX {
             InitializeComponent();
             panel_StartUp.BringToFront();
             panel_StartUp_VisibleChanged(null, null);
+            // under Mono no MdiChildActivate comes when a document closes (the last one above all)
+            foreach (Control objControl in this.Controls)
+                if (objControl is MdiClient) objControl.ControlRemoved += new ControlEventHandler(Dormeza_Web_Editor_Form_MdiChildActivate);
         }
 
         /// <summary>

@@ -412,7 +412,7 @@ namespace FENRORIX {
                 if (_blnFilesShow)
                 {
                     try { _FileBrowser._GoToDirectory(_FileDialogPath); }
-                    catch { _FileBrowser._GoToDirectory("C:/"); }
+                    catch { _FileBrowser._GoToDirectory(Path.GetPathRoot(Application.StartupPath)); }
                 }
                 if (panel_StartUp.Visible) panel_StartUp.Visible = false;
 

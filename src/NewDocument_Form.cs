@@ -129,7 +129,10 @@ namespace Fenrorix
         private void radioButton_XML_CheckedChanged(object sender, EventArgs e)
         {
             if (radioButton_XML.Checked)
+            {
                 _FileExtention = "xml";
+                _blnRSS = false;
+            }
         }
 
         private void radioButton_SVG_CheckedChanged(object sender, EventArgs e)

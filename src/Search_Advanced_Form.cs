@@ -194,7 +194,7 @@ namespace FENRORIX
         {
             try
             {
-                int x = _TextArea.SelectionStart + 1;
+                int x = _TextArea.SelectionStart + _TextArea.SelectionLength - 1;    // the search starts at x + 1
                 int intLastIndexOfFind = _TextArea.TextLength;
 
                 string strTextAreaTextToLookIn = "";
@@ -497,6 +497,7 @@ namespace FENRORIX
                         // Replace dělám do obou stringů - to aktualne tady + to do CK_TextArea až na konci
                         strTextAreaInsideTextThisApp = strTextAreaInsideTextThisApp.Remove(charIndex, strTextToFind.Length).Insert(charIndex, strTextToReplaceWith);
                         strTextAreaTextToLookIn = strTextAreaTextToLookIn.Remove(charIndex, strTextToFind.Length).Insert(charIndex, strTextToReplaceWith);
+                        charIndex += strTextToReplaceWith.Length - 1;   // the search goes on after the replacement
 
                         if (strTextToReplaceWith.Length != strTextToFind.Length)
                             intLastIndexOfFind += strTextToReplaceWith.Length - strTextToFind.Length;

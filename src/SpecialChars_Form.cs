@@ -23,7 +23,7 @@ namespace FENRORIX
             if (_txtArea != null && !_txtArea.IsDisposed && listBox_SpecialChars.SelectedItem != null)
             {
                 string strItem = listBox_SpecialChars.SelectedItem.ToString();
-                FENRORIX_Web_Editors.Document_AutoColorizeInsertor_HTMLplus(strItem.Substring(strItem.IndexOf('&')), _txtArea);
+                FENRORIX_Web_Editors.Document_AutoColorizeInsertor_HTMLplus(strItem.Substring(strItem.LastIndexOf('&')), _txtArea);
             }
         }
 

@@ -32,6 +32,7 @@ namespace Fenrorix
             {
                 objPrintDocument = new System.Drawing.Printing.PrintDocument();
                 objPrintDocument.PrintPage += new System.Drawing.Printing.PrintPageEventHandler(EventHandler_Print);
+                objPrintDocument.BeginPrint += new System.Drawing.Printing.PrintEventHandler(EventHandler_BeginPrint);
                 objPrintDocument.DocumentName = "Fenrorix Print Document";
                 objPrintPreview = new PrintPreviewDialog();
             }
@@ -94,6 +95,11 @@ namespace Fenrorix
             rectPageBounds = e.MarginBounds;
             if (Draw_toGraphic_PrintObject())
                 e.HasMorePages = true;
+        }
+        // each print run (the preview, then its Print button) prints all the lines again
+        private void EventHandler_BeginPrint(object sender, System.Drawing.Printing.PrintEventArgs e)
+        {
+            _strDataArayToPrint = this.ref_RichTXT.Lines;
         }
         private void Print_PreparingData()
         {

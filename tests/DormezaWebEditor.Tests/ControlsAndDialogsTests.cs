@@ -66,6 +66,21 @@ namespace DormezaWebEditor.Tests
         }
 
         [Fact]
+        public void NewXmlAfterRssChosenIsTheXmlTemplate()
+        {
+            Fenrorix.NewDocument_Form form = new Fenrorix.NewDocument_Form(_Dir, "", "en");
+
+            Modal.Run(() => form.ShowDialog(), f =>
+            {
+                Modal.Get<RadioButton>(f, "radioButton_RSS").Checked = true;
+                Modal.Get<RadioButton>(f, "radioButton_XML").Checked = true;
+                Click(f, "button_OK");
+            });
+
+            Assert.Equal(FENRORIX.Properties.Resources.Template_XML, form._NewDocumentText);
+        }
+
+        [Fact]
         public void ActivationIsRefusedAndWritesNoKey()
         {
             string keyPath = Path.Combine(_Dir, "key.rod");

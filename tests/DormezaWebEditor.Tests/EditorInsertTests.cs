@@ -107,6 +107,23 @@ namespace DormezaWebEditor.Tests
         }
 
         [Fact]
+        public void PrintsAllTheLinesAgainWhenTheDocumentIsPrintedASecondTime()
+        {
+            Fenrorix.clsCompartd_PrintRichTXTClass print = new Fenrorix.clsCompartd_PrintRichTXTClass(Box(string.Join("\n", Enumerable.Range(1, 60))), "print");
+            PrintDocument document = Modal.Get<PrintDocument>(print, "objPrintDocument");
+            using (Bitmap page = new Bitmap(800, 1000))
+            using (Graphics graphics = Graphics.FromImage(page))
+                for (int run = 0; run < 2; run++)     // the preview, then its Print button
+                {
+                    Modal.Call(document, "OnBeginPrint", new PrintEventArgs());
+                    PrintPageEventArgs e = new PrintPageEventArgs(graphics, new Rectangle(100, 100, 600, 600), new Rectangle(0, 0, 800, 1000), new PageSettings());
+                    Modal.Call(document, "OnPrintPage", e);
+                    Assert.True(e.HasMorePages);        // 51 lines a page
+                    Modal.Call(document, "OnPrintPage", e);
+                }
+        }
+
+        [Fact]
         public void PrintsTheDocumentOnAsManyPagesAsItsLinesNeed()
         {
             SyntaxHighlightingTextBox box = Box(string.Join("\n", Enumerable.Range(1, 110).Select(i => "line " + i)) + "\n" + new string('x', 170));

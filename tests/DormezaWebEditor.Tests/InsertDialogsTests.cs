@@ -71,6 +71,22 @@ namespace DormezaWebEditor.Tests
         }
 
         [Fact]
+        public void ReplaceAllWithMatchCaseGoesOnAfterAReplacementHoldingTheText()
+        {
+            SyntaxHighlightingTextBox box = EditorInsertTests.Box("a b A a", 0);
+            Search_Advanced_Form form = new Search_Advanced_Form("en", box);
+            form.Show();
+            Modal.Get<TextBox>(form, "textBox_CodeSearch").Text = "a";
+            Modal.Get<TextBox>(form, "textBox_CodeSearch_ReplaceWith").Text = "aa";
+            Modal.Get<CheckBox>(form, "checkBox_CodeSearch_MatchCase").Checked = true;
+
+            Modal.Run(() => Modal.Call(form.button_CodeSearch_ReplaceAll, "OnClick", EventArgs.Empty));
+
+            Assert.Equal("aa b A aa", box.Text);
+            form.Close();
+        }
+
+        [Fact]
         public void ListDialogInsertsAnOrderedListOfTheChosenTypeAndStart()
         {
             string list = Insert(new InsertListForm(_Box, C, "ordered", null), "compartD_Button_Insert", f =>

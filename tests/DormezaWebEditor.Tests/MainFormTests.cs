@@ -126,6 +126,30 @@ namespace DormezaWebEditor.Tests
         }
 
         [Fact]
+        public void NewDocumentWithFilesShownSaveAllSkipsItAndClosingTheLastShowsTheStartPage()
+        {
+            string one = Path.Combine(_Dir, "one.html");
+            File.WriteAllText(one, "<p>one</p>");
+            Dormeza_Web_Editor_Form form = Start(_Dir);
+            form.OpenFile(one);
+            Modal.Call(form, "button_Files_Click", null, EventArgs.Empty);
+
+            Modal.Run(() => Modal.Call(form, "button_NEW_Click", null, EventArgs.Empty), f =>
+            {
+                ControlsAndDialogsTests.Click(f, "button_OK");
+                ControlsAndDialogsTests.Click(f, "button_OK");
+            });
+            foreach (clsDocumentForm doc in form.MdiChildren) doc._TextArea.Text += "<!-- saved -->";
+            Modal.Call(form, "button_SAVEALL_Click", null, EventArgs.Empty);
+            Assert.Equal("<p>one</p><!-- saved -->", File.ReadAllText(one));
+
+            foreach (Form doc in form.MdiChildren) doc.Close();
+            Assert.Null(form._ActiveDocument);
+            Assert.True(Modal.Get<Panel>(form, "panel_StartUp").Visible);
+            Assert.Empty(Modal.Run(() => Modal.Call(form, "button_SAVE_Click", null, EventArgs.Empty)));
+        }
+
+        [Fact]
         public void SettingsWrittenOnCloseAreReadOnTheNextStart()
         {
             Dormeza_Web_Editor_Form form = Start(_Dir);

@@ -57,6 +57,27 @@ namespace DormezaWebEditor.Tests
         }
 
         [Fact]
+        public void FindNextFindsTheMatchAtTheCaretThenTheNextInBothSearchDialogs()
+        {
+            SyntaxHighlightingTextBox box = new SyntaxHighlightingTextBox();
+            box.Text = "one two one";
+            SearchText_Form simple = new SearchText_Form(box, Color.Yellow, false, false, "en");
+            Search_Advanced_Form advanced = new Search_Advanced_Form("en", box);
+            Modal.Get<TextBox>(simple, "textBox_Find").Text = "one";
+            Modal.Get<TextBox>(advanced, "textBox_CodeSearch").Text = "one";
+
+            foreach (Form form in new Form[] { simple, advanced })
+            {
+                string button = form == simple ? "button_FindNext" : "button_CodeSearch_FindNext";
+                box.Select(0, 0);
+                Modal.Run(() => Click(form, button));
+                int first = box.SelectionStart;
+                Modal.Run(() => Click(form, button));
+                Assert.Equal(new[] { 0, 8, 3 }, new[] { first, box.SelectionStart, box.SelectionLength });
+            }
+        }
+
+        [Fact]
         public void UserButtonDialogGivesTheEditedText()
         {
             UserButtons_SetForm form = new UserButtons_SetForm("<b>");
