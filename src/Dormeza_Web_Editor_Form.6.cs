@@ -631,7 +631,7 @@ namespace FENRORIX
 
         private void label_BrowsersList_Show_Click(object sender, System.EventArgs e)
         {
-
+            panel_BrowsersChoice.Visible = true;
         }
 
         private void panel_BrowsersChoice_MouseLeave(object sender, System.EventArgs e)

@@ -311,6 +311,7 @@ namespace FENRORIX
             this.pictureBox_BrowserChoice_3 = new System.Windows.Forms.PictureBox();
             this.pictureBox_BrowserChoice_4 = new System.Windows.Forms.PictureBox();
             this.linkLabel_BrowsersChoice_set = new System.Windows.Forms.LinkLabel();
+            this.label_BrowsersList_Show = new System.Windows.Forms.Label();
             this.pictureBox_BrowserChoiceImage_Default = new System.Windows.Forms.PictureBox();
             this.pictureBox_BrowserChoiceImage_IE = new System.Windows.Forms.PictureBox();
             this.pictureBox_BrowserChoiceImage_Firefox = new System.Windows.Forms.PictureBox();
@@ -2992,6 +2993,7 @@ namespace FENRORIX
             // panel_Right
             // 
             this.panel_Right.Controls.Add(this.panel_PorterFTP_Mini);
+            this.panel_Right.Controls.Add(this.label_BrowsersList_Show);
             this.panel_Right.Controls.Add(this.panel_BrowsersChoice);
             this.panel_Right.Dock = System.Windows.Forms.DockStyle.Right;
             this.panel_Right.AutoSize = true;
@@ -3085,6 +3087,14 @@ namespace FENRORIX
             this.panel_BrowsersChoice.Click += new System.EventHandler(this.panel_BrowsersChoice_Click);
             this.panel_BrowsersChoice.MouseLeave += new System.EventHandler(this.panel_BrowsersChoice_MouseLeave);
             this.panel_BrowsersChoice.Paint += new System.Windows.Forms.PaintEventHandler(this.panel_BrowsersChoice_Paint);
+            // 
+            // label_BrowsersList_Show
+            // 
+            this.label_BrowsersList_Show.AutoSize = true;
+            this.label_BrowsersList_Show.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.label_BrowsersList_Show.Text = "Browsers";
+            this.label_BrowsersList_Show.Name = "label_BrowsersList_Show";
+            this.label_BrowsersList_Show.Click += new System.EventHandler(this.label_BrowsersList_Show_Click);
             // 
             // pictureBox_BrowserChoice_1
             // 
@@ -6486,6 +6496,7 @@ namespace FENRORIX
         private System.Windows.Forms.PictureBox pictureBox_BrowserChoice_3;
         private System.Windows.Forms.PictureBox pictureBox_BrowserChoice_4;
         private System.Windows.Forms.LinkLabel linkLabel_BrowsersChoice_set;
+        private System.Windows.Forms.Label label_BrowsersList_Show;
         private System.Windows.Forms.PictureBox pictureBox_BrowserChoiceImage_Default;
         private System.Windows.Forms.PictureBox pictureBox_BrowserChoiceImage_IE;
         private System.Windows.Forms.PictureBox pictureBox_BrowserChoiceImage_Firefox;

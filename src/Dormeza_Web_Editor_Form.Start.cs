@@ -47,6 +47,7 @@ namespace FENRORIX {
             // licence: the key file is written by Aut_Form after the activation
             string strKeyFile = _DormezaSettingsPath + "/data/settings/DormezaKey.rod";
             if (!File.Exists(strKeyFile)) {
+                Fenrorix.SplashScreen.CloseForm();     // the splash stays on top: it would cover the activation
                 Aut_Form objAut_Form = new Aut_Form(strKeyFile, _Language, _Version_);
                 objAut_Form.ShowDialog();
                 if (objAut_Form._Result != "tryout" && objAut_Form._Result != "authorized") {
@@ -402,6 +403,7 @@ namespace FENRORIX {
                 linkLabel_PorterFTP_mini_set.Text = "Nastavení";
                 linkLabel_FTP_show_CommandsPanel.Text = "Příkazy";
                 linkLabel_BrowsersChoice_set.Text = "Prohlížeče";
+                label_BrowsersList_Show.Text = "Prohlížeče";
                 button_CodeSearch.Text = "Hledat";
                 button_Preview.Text = "Náhled";
                 button_Files.Text = "Soubory";
@@ -494,6 +496,7 @@ namespace FENRORIX {
                 linkLabel_PorterFTP_mini_set.Text = "Settings";
                 linkLabel_FTP_show_CommandsPanel.Text = "Commands";
                 linkLabel_BrowsersChoice_set.Text = "Browsers";
+                label_BrowsersList_Show.Text = "Browsers";
                 button_CodeSearch.Text = "Find";
                 button_Preview.Text = "Preview";
                 button_Files.Text = "Files";

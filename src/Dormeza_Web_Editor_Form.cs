@@ -39,6 +39,7 @@ namespace FENRORIX {
                         }
 
                         _PRO = false;
+                        _PRO_ChangeUItoPRO();
                     }
                 }
             }

@@ -62,6 +62,48 @@ namespace DormezaWebEditor.Tests
         }
 
         [Fact]
+        public void TheSplashIsClosedWhenTheActivationDialogShows()
+        {
+            Fenrorix.SplashScreen.ShowSplashScreen();
+            Dormeza_Web_Editor_Form form = new Dormeza_Web_Editor_Form();
+            form._DormezaSettingsPath = _Dir;
+            bool splashShown = true;
+
+            Modal.Run(() => form.Show(), f =>
+            {
+                if (!(f is Aut_Form)) return;
+                splashShown = Application.OpenForms.OfType<Fenrorix.SplashScreen>().Any();
+                Modal.Call(f, "button_Try_Click", null, EventArgs.Empty);
+            });
+
+            Assert.False(splashShown);
+        }
+
+        [Fact]
+        public void BrowsersPanelShowsAgainAndItsButtonStartsTheBrowserEachTime()
+        {
+            string page = Path.Combine(_Dir, "page.html"), browser = Path.Combine(_Dir, "browser"), log = Path.Combine(_Dir, "browser.log");
+            File.WriteAllText(page, "<p>page</p>");
+            File.WriteAllText(browser, "#!/bin/sh\necho \"$1\" >> '" + log + "'\n");
+            System.Diagnostics.Process.Start("chmod", "+x " + browser).WaitForExit();
+            Dormeza_Web_Editor_Form form = Start(_Dir);
+            form.OpenFile(page);
+            form._BrowsersChoice_Array[0] = browser;
+            Control panel = Modal.Get<Control>(form, "panel_BrowsersChoice");
+
+            for (int i = 0; i < 2; i++)
+            {
+                Modal.Call(Modal.Get<Control>(form, "label_BrowsersList_Show"), "OnClick", EventArgs.Empty);
+                Assert.True(panel.Visible);
+                Modal.Call(Modal.Get<Control>(form, "pictureBox_BrowserChoice_1"), "OnClick", EventArgs.Empty);
+                Assert.False(panel.Visible);
+            }
+
+            for (DateTime end = DateTime.Now.AddSeconds(10); (!File.Exists(log) || File.ReadAllLines(log).Length < 2) && DateTime.Now < end; ) Thread.Sleep(100);
+            Assert.Equal(2, File.ReadAllLines(log).Count(l => l.EndsWith(page)));
+        }
+
+        [Fact]
         public void NewSaveAsOpenTwoSaveAllAndRecentFilesAfterRestart()
         {
             string one = Path.Combine(_Dir, "one.html"), two = Path.Combine(_Dir, "two.css");
@@ -184,6 +226,7 @@ namespace DormezaWebEditor.Tests
             try
             {
                 form._PRO = true;
+                Modal.Call(form, "_PRO_ChangeUItoPRO");     // as the start does with a key
                 DateTime end = DateTime.Now.AddSeconds(20);
                 System.Collections.Generic.List<string> messages = Modal.Run(() =>
                 {
@@ -193,6 +236,8 @@ namespace DormezaWebEditor.Tests
 
                 Assert.False(form._PRO);
                 Assert.Contains("denied", messages.Single());
+                Assert.EndsWith(" light", form.Text);
+                Assert.False(Modal.Get<TabControl>(form, "tabControl_KEYWORDS").TabPages.Contains(Modal.Get<TabPage>(form, "tabPage_Snippets")));
             }
             finally { server.Stop(); }
         }
