@@ -3171,6 +3171,7 @@ namespace FENRORIX
             this.axWebBrowser1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.axWebBrowser1.Name = "axWebBrowser1";
             this.axWebBrowser1.DocumentCompleted += new System.Windows.Forms.WebBrowserDocumentCompletedEventHandler(this.axWebBrowser1_DocumentCompleted);
+            this.axWebBrowser1.GotFocus += new System.EventHandler(this.axWebBrowser1_GotFocus);
             // 
             // panel_BrowserTop
             // 

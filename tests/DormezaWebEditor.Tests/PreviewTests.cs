@@ -46,6 +46,16 @@ namespace DormezaWebEditor.Tests
         }
 
         [Fact]
+        public void PreviewSavesTheChangedDocumentWhenItGetsTheFocus()
+        {
+            _Doc._TextArea.Text = _Doc._TextArea.Text.Replace("Old", "New");
+
+            Modal.Call(Modal.Get<WebBrowser>(_Form, "axWebBrowser1"), "OnGotFocus", EventArgs.Empty);
+
+            Assert.Contains("<title>New</title>", File.ReadAllText(_Doc._Path));
+        }
+
+        [Fact]
         public void LiveEditingChangesAddsAndRemovesAnAttributeOfTheTagWithThatId()
         {
             _Form._LPEC_ChangeValueOfTag("p", "a", "class", "y", false);
