@@ -2874,8 +2874,8 @@ namespace FENRORIX
             // panel_Left_Preview
             // 
             this.panel_Left_Preview.Controls.Add(this.label_LeftPanel_Preview_Tools_Tag);
-            this.panel_Left_Preview.Controls.Add(this.listView_Left_Preview_Tools_Attributes);
             this.panel_Left_Preview.Controls.Add(this.textBox_Left_LPEC_NewValueText);
+            this.panel_Left_Preview.Controls.Add(this.listView_Left_Preview_Tools_Attributes);
             this.panel_Left_Preview.Controls.Add(this.button_LPECadd);
             this.panel_Left_Preview.Controls.Add(this.button_LPECminus);
             this.panel_Left_Preview.Controls.Add(this.textBox_Left_LPEC_html);
@@ -2919,6 +2919,7 @@ namespace FENRORIX
             // 
             this.textBox_Left_LPEC_NewValueText.Location = new System.Drawing.Point(3, 230);
             this.textBox_Left_LPEC_NewValueText.Size = new System.Drawing.Size(270, 20);
+            this.textBox_Left_LPEC_NewValueText.Visible = false;
             this.textBox_Left_LPEC_NewValueText.Name = "textBox_Left_LPEC_NewValueText";
             this.textBox_Left_LPEC_NewValueText.KeyDown += new System.Windows.Forms.KeyEventHandler(this.textBox_Left_LPEC_NewValueText_KeyDown);
             this.textBox_Left_LPEC_NewValueText.Leave += new System.EventHandler(this.textBox_Left_LPEC_NewValueText_Leave);
