@@ -83,7 +83,7 @@ namespace DormezaWebEditor.Tests
         }
 
         [Fact]
-        public void FileBrowserInsertsTheChosenFileName()
+        public void FileBrowserMenuOpensOnAFileAndInsertsItsName()
         {
             _Doc._TextArea.Select(0, 0);
             Modal.Call(_Form, "button_Files_Click", null, EventArgs.Empty);
@@ -91,6 +91,8 @@ namespace DormezaWebEditor.Tests
             ListView files = Modal.Get<ListView>(browser, "listView_Files");
             files.Items.Cast<ListViewItem>().Single(i => i.Text == "page.html").Selected = true;
 
+            files.ContextMenuStrip.Show(files, 5, 5);
+            Assert.True(files.ContextMenuStrip.Visible);
             Modal.Get<ToolStripMenuItem>(browser, "menuItem_InsertFileName").PerformClick();
 
             Assert.StartsWith("page.html<html>", _Doc._TextArea.Text);

@@ -278,7 +278,7 @@ namespace FENRORIX.WinForms.Controls
             bool blnFileSelected = listView_Files.SelectedItems.Count > 0 && File.Exists((string)listView_Files.SelectedItems[0].Tag);
             menuItem_InsertFileName.Visible = this._blnShow_InsertFileName_Menu && blnFileSelected;
             menuItem_Open.Visible = this._blnShow_MenuItem_Open && listView_Files.SelectedItems.Count > 0;
-            e.Cancel = !menuItem_InsertFileName.Visible && !menuItem_Open.Visible;
+            e.Cancel = !menuItem_InsertFileName.Available && !menuItem_Open.Available;
         }
 
         private void menuItem_InsertFileName_Click(object sender, EventArgs e)
