@@ -218,7 +218,12 @@ namespace FENRORIX
 
         private void fenroRix_Button_Javascript_Window_Click(object sender, System.EventArgs e)
         {
-
+            if (_ActiveDocument != null)
+            {
+                _ActiveDocument._TextArea.SelectionColor = _UI_syntaxColors.SCRIPT_DefaultText_Color;
+                _ActiveDocument._TextArea.SelectedText = "window.open()";
+                _ActiveDocument._TextArea.Focus();
+            }
         }
 
         private void button_IndentIncrease_Click(object sender, System.EventArgs e)

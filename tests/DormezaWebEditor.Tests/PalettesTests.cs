@@ -61,6 +61,17 @@ namespace DormezaWebEditor.Tests
             Assert.Equal(expected.ToArgb(), SyntaxHighlightingTests.ColorAt(doc._TextArea, index + 1).ToArgb());
         }
 
+        [Theory]
+        [InlineData("js", "fenroRix_Button_Javascript_Window_Click", "window.open()")]
+        public void PaletteButtonsInsertTheirCode(string extension, string handler, string code)
+        {
+            clsDocumentForm doc = Open(extension);
+
+            Modal.Call(_Form, handler, null, null);
+
+            Assert.Contains(code, doc._TextArea.Text);
+        }
+
         [Fact]
         public void InsertsAtTheEndOfALineClickedPast()
         {
