@@ -192,7 +192,7 @@ namespace FENRORIX
             if (_ActiveDocument != null)
             { 
                 string BeforeText = "<nl>\n <label>navigation list</label>\n <li href=\"\">";
-                string AfterText = "<li/>\n <li href=\"\"><li/>\n <li href=\"\"><li/>\n</nl>";
+                string AfterText = "</li>\n <li href=\"\"></li>\n <li href=\"\"></li>\n</nl>";
                 FENRORIX_Web_Editors.Document_AutoColorizeInsertor_HTMLplus_surround(BeforeText, AfterText, _ActiveDocument._TextArea);
             }
         }
@@ -277,7 +277,7 @@ namespace FENRORIX
             if (_ActiveDocument != null)
             {
                 _ActiveDocument._TextArea.SelectionColor = _UI_syntaxColors.SCRIPT_Keywords_Color;
-                _ActiveDocument._TextArea.SelectedText = "\nfunction";
+                _ActiveDocument._TextArea.SelectedText = "\nfunction ";
                 _ActiveDocument._TextArea.SelectionColor = _UI_syntaxColors.SCRIPT_DefaultText_Color;
                 if (_CodingStyle_BracketInLine)
                     _ActiveDocument._TextArea.SelectedText = "MyFunction() {\n\n}";

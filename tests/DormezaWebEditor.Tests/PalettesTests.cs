@@ -63,6 +63,8 @@ namespace DormezaWebEditor.Tests
 
         [Theory]
         [InlineData("js", "fenroRix_Button_Javascript_Window_Click", "window.open()")]
+        [InlineData("js", "linkLabel_JS_function_LinkClicked", "\nfunction MyFunction()")]
+        [InlineData("html", "fenroRix_Button_HTML_navigationList_Click", "<li href=\"\"></li>\n <li href=\"\"></li>\n <li href=\"\"></li>\n</nl>")]
         public void PaletteButtonsInsertTheirCode(string extension, string handler, string code)
         {
             clsDocumentForm doc = Open(extension);
