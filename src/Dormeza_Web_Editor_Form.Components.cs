@@ -1992,6 +1992,15 @@ namespace FENRORIX
             // flowLayoutPanel_PHP
             // 
             this.flowLayoutPanel_PHP.Controls.Add(this.label_Palette_6);
+            this.flowLayoutPanel_PHP.Controls.Add(this.linkLabel_PHPfunctions_a);
+            this.flowLayoutPanel_PHP.Controls.Add(this.linkLabel_PHPfunctions_b);
+            this.flowLayoutPanel_PHP.Controls.Add(this.linkLabel_PHPfunctions_c);
+            this.flowLayoutPanel_PHP.Controls.Add(this.linkLabel_PHPfunctions_d);
+            this.flowLayoutPanel_PHP.Controls.Add(this.linkLabel_PHPfunctions_e);
+            this.flowLayoutPanel_PHP.Controls.Add(this.linkLabel_PHPfunctions_f);
+            this.flowLayoutPanel_PHP.Controls.Add(this.linkLabel_PHPfunctions_g);
+            this.flowLayoutPanel_PHP.Controls.Add(this.linkLabel_PHPfunctions_h);
+            this.flowLayoutPanel_PHP.Controls.Add(this.linkLabel_PHPfunctions_i);
             this.flowLayoutPanel_PHP.Controls.Add(this.linkLabel_PHPfunctions_j);
             this.flowLayoutPanel_PHP.Controls.Add(this.linkLabel_PHPfunctions_k);
             this.flowLayoutPanel_PHP.Controls.Add(this.linkLabel_PHPfunctions_l);
@@ -2009,15 +2018,6 @@ namespace FENRORIX
             this.flowLayoutPanel_PHP.Controls.Add(this.linkLabel_PHPfunctions_x);
             this.flowLayoutPanel_PHP.Controls.Add(this.linkLabel_PHPfunctions_y);
             this.flowLayoutPanel_PHP.Controls.Add(this.linkLabel_PHPfunctions_z);
-            this.flowLayoutPanel_PHP.Controls.Add(this.linkLabel_PHPfunctions_a);
-            this.flowLayoutPanel_PHP.Controls.Add(this.linkLabel_PHPfunctions_b);
-            this.flowLayoutPanel_PHP.Controls.Add(this.linkLabel_PHPfunctions_c);
-            this.flowLayoutPanel_PHP.Controls.Add(this.linkLabel_PHPfunctions_d);
-            this.flowLayoutPanel_PHP.Controls.Add(this.linkLabel_PHPfunctions_e);
-            this.flowLayoutPanel_PHP.Controls.Add(this.linkLabel_PHPfunctions_f);
-            this.flowLayoutPanel_PHP.Controls.Add(this.linkLabel_PHPfunctions_g);
-            this.flowLayoutPanel_PHP.Controls.Add(this.linkLabel_PHPfunctions_h);
-            this.flowLayoutPanel_PHP.Controls.Add(this.linkLabel_PHPfunctions_i);
             this.flowLayoutPanel_PHP.Controls.Add(this.label_Palette_9);
             this.flowLayoutPanel_PHP.Controls.Add(this.fenroRix_Button_PHP_Tag);
             this.flowLayoutPanel_PHP.Controls.Add(this.fenroRix_Button_PHP_comments);
@@ -6097,21 +6097,21 @@ namespace FENRORIX
             // linkLabel_CSSwidthheight
             // 
             this.linkLabel_CSSwidthheight.AutoSize = true;
-            this.linkLabel_CSSwidthheight.Text = "linkLabel CSSwidthheight";
+            this.linkLabel_CSSwidthheight.Text = "Width, height";
             this.linkLabel_CSSwidthheight.Name = "linkLabel_CSSwidthheight";
             this.linkLabel_CSSwidthheight.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.linkLabel_CSSwidthheight_LinkClicked);
             // 
             // linkLabel_CSSbackground
             // 
             this.linkLabel_CSSbackground.AutoSize = true;
-            this.linkLabel_CSSbackground.Text = "linkLabel CSSbackground";
+            this.linkLabel_CSSbackground.Text = "Background";
             this.linkLabel_CSSbackground.Name = "linkLabel_CSSbackground";
             this.linkLabel_CSSbackground.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.linkLabel_CSSbackground_LinkClicked);
             // 
             // linkLabel_CSSmarginpadding
             // 
             this.linkLabel_CSSmarginpadding.AutoSize = true;
-            this.linkLabel_CSSmarginpadding.Text = "linkLabel CSSmarginpadding";
+            this.linkLabel_CSSmarginpadding.Text = "Margin, padding";
             this.linkLabel_CSSmarginpadding.Name = "linkLabel_CSSmarginpadding";
             this.linkLabel_CSSmarginpadding.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.linkLabel_CSSmarginpadding_LinkClicked);
             // 
