@@ -1993,6 +1993,15 @@ namespace FENRORIX
             // flowLayoutPanel_PHP
             // 
             this.flowLayoutPanel_PHP.Controls.Add(this.label_Palette_6);
+            this.flowLayoutPanel_PHP.Controls.Add(this.linkLabel_PHPfunctions_a);
+            this.flowLayoutPanel_PHP.Controls.Add(this.linkLabel_PHPfunctions_b);
+            this.flowLayoutPanel_PHP.Controls.Add(this.linkLabel_PHPfunctions_c);
+            this.flowLayoutPanel_PHP.Controls.Add(this.linkLabel_PHPfunctions_d);
+            this.flowLayoutPanel_PHP.Controls.Add(this.linkLabel_PHPfunctions_e);
+            this.flowLayoutPanel_PHP.Controls.Add(this.linkLabel_PHPfunctions_f);
+            this.flowLayoutPanel_PHP.Controls.Add(this.linkLabel_PHPfunctions_g);
+            this.flowLayoutPanel_PHP.Controls.Add(this.linkLabel_PHPfunctions_h);
+            this.flowLayoutPanel_PHP.Controls.Add(this.linkLabel_PHPfunctions_i);
             this.flowLayoutPanel_PHP.Controls.Add(this.linkLabel_PHPfunctions_j);
             this.flowLayoutPanel_PHP.Controls.Add(this.linkLabel_PHPfunctions_k);
             this.flowLayoutPanel_PHP.Controls.Add(this.linkLabel_PHPfunctions_l);
@@ -2010,15 +2019,6 @@ namespace FENRORIX
             this.flowLayoutPanel_PHP.Controls.Add(this.linkLabel_PHPfunctions_x);
             this.flowLayoutPanel_PHP.Controls.Add(this.linkLabel_PHPfunctions_y);
             this.flowLayoutPanel_PHP.Controls.Add(this.linkLabel_PHPfunctions_z);
-            this.flowLayoutPanel_PHP.Controls.Add(this.linkLabel_PHPfunctions_a);
-            this.flowLayoutPanel_PHP.Controls.Add(this.linkLabel_PHPfunctions_b);
-            this.flowLayoutPanel_PHP.Controls.Add(this.linkLabel_PHPfunctions_c);
-            this.flowLayoutPanel_PHP.Controls.Add(this.linkLabel_PHPfunctions_d);
-            this.flowLayoutPanel_PHP.Controls.Add(this.linkLabel_PHPfunctions_e);
-            this.flowLayoutPanel_PHP.Controls.Add(this.linkLabel_PHPfunctions_f);
-            this.flowLayoutPanel_PHP.Controls.Add(this.linkLabel_PHPfunctions_g);
-            this.flowLayoutPanel_PHP.Controls.Add(this.linkLabel_PHPfunctions_h);
-            this.flowLayoutPanel_PHP.Controls.Add(this.linkLabel_PHPfunctions_i);
             this.flowLayoutPanel_PHP.Controls.Add(this.label_Palette_9);
             this.flowLayoutPanel_PHP.Controls.Add(this.fenroRix_Button_PHP_Tag);
             this.flowLayoutPanel_PHP.Controls.Add(this.fenroRix_Button_PHP_comments);
@@ -2875,8 +2875,8 @@ namespace FENRORIX
             // panel_Left_Preview
             // 
             this.panel_Left_Preview.Controls.Add(this.label_LeftPanel_Preview_Tools_Tag);
-            this.panel_Left_Preview.Controls.Add(this.listView_Left_Preview_Tools_Attributes);
             this.panel_Left_Preview.Controls.Add(this.textBox_Left_LPEC_NewValueText);
+            this.panel_Left_Preview.Controls.Add(this.listView_Left_Preview_Tools_Attributes);
             this.panel_Left_Preview.Controls.Add(this.button_LPECadd);
             this.panel_Left_Preview.Controls.Add(this.button_LPECminus);
             this.panel_Left_Preview.Controls.Add(this.textBox_Left_LPEC_html);
@@ -2920,6 +2920,7 @@ namespace FENRORIX
             // 
             this.textBox_Left_LPEC_NewValueText.Location = new System.Drawing.Point(3, 230);
             this.textBox_Left_LPEC_NewValueText.Size = new System.Drawing.Size(270, 20);
+            this.textBox_Left_LPEC_NewValueText.Visible = false;
             this.textBox_Left_LPEC_NewValueText.Name = "textBox_Left_LPEC_NewValueText";
             this.textBox_Left_LPEC_NewValueText.KeyDown += new System.Windows.Forms.KeyEventHandler(this.textBox_Left_LPEC_NewValueText_KeyDown);
             this.textBox_Left_LPEC_NewValueText.Leave += new System.EventHandler(this.textBox_Left_LPEC_NewValueText_Leave);
@@ -3181,6 +3182,7 @@ namespace FENRORIX
             this.axWebBrowser1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.axWebBrowser1.Name = "axWebBrowser1";
             this.axWebBrowser1.DocumentCompleted += new System.Windows.Forms.WebBrowserDocumentCompletedEventHandler(this.axWebBrowser1_DocumentCompleted);
+            this.axWebBrowser1.GotFocus += new System.EventHandler(this.axWebBrowser1_GotFocus);
             // 
             // panel_BrowserTop
             // 
@@ -6105,21 +6107,21 @@ namespace FENRORIX
             // linkLabel_CSSwidthheight
             // 
             this.linkLabel_CSSwidthheight.AutoSize = true;
-            this.linkLabel_CSSwidthheight.Text = "linkLabel CSSwidthheight";
+            this.linkLabel_CSSwidthheight.Text = "Width, height";
             this.linkLabel_CSSwidthheight.Name = "linkLabel_CSSwidthheight";
             this.linkLabel_CSSwidthheight.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.linkLabel_CSSwidthheight_LinkClicked);
             // 
             // linkLabel_CSSbackground
             // 
             this.linkLabel_CSSbackground.AutoSize = true;
-            this.linkLabel_CSSbackground.Text = "linkLabel CSSbackground";
+            this.linkLabel_CSSbackground.Text = "Background";
             this.linkLabel_CSSbackground.Name = "linkLabel_CSSbackground";
             this.linkLabel_CSSbackground.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.linkLabel_CSSbackground_LinkClicked);
             // 
             // linkLabel_CSSmarginpadding
             // 
             this.linkLabel_CSSmarginpadding.AutoSize = true;
-            this.linkLabel_CSSmarginpadding.Text = "linkLabel CSSmarginpadding";
+            this.linkLabel_CSSmarginpadding.Text = "Margin, padding";
             this.linkLabel_CSSmarginpadding.Name = "linkLabel_CSSmarginpadding";
             this.linkLabel_CSSmarginpadding.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.linkLabel_CSSmarginpadding_LinkClicked);
             // 

@@ -61,6 +61,19 @@ namespace DormezaWebEditor.Tests
             Assert.Equal(expected.ToArgb(), SyntaxHighlightingTests.ColorAt(doc._TextArea, index + 1).ToArgb());
         }
 
+        [Theory]
+        [InlineData("js", "fenroRix_Button_Javascript_Window_Click", "window.open()")]
+        [InlineData("js", "linkLabel_JS_function_LinkClicked", "\nfunction MyFunction()")]
+        [InlineData("html", "fenroRix_Button_HTML_navigationList_Click", "<li href=\"\"></li>\n <li href=\"\"></li>\n <li href=\"\"></li>\n</nl>")]
+        public void PaletteButtonsInsertTheirCode(string extension, string handler, string code)
+        {
+            clsDocumentForm doc = Open(extension);
+
+            Modal.Call(_Form, handler, null, null);
+
+            Assert.Contains(code, doc._TextArea.Text);
+        }
+
         [Fact]
         public void InsertsAtTheEndOfALineClickedPast()
         {

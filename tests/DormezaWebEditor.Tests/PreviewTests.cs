@@ -46,6 +46,16 @@ namespace DormezaWebEditor.Tests
         }
 
         [Fact]
+        public void PreviewSavesTheChangedDocumentWhenItGetsTheFocus()
+        {
+            _Doc._TextArea.Text = _Doc._TextArea.Text.Replace("Old", "New");
+
+            Modal.Call(Modal.Get<WebBrowser>(_Form, "axWebBrowser1"), "OnGotFocus", EventArgs.Empty);
+
+            Assert.Contains("<title>New</title>", File.ReadAllText(_Doc._Path));
+        }
+
+        [Fact]
         public void LiveEditingChangesAddsAndRemovesAnAttributeOfTheTagWithThatId()
         {
             _Form._LPEC_ChangeValueOfTag("p", "a", "class", "y", false);
@@ -73,7 +83,7 @@ namespace DormezaWebEditor.Tests
         }
 
         [Fact]
-        public void FileBrowserInsertsTheChosenFileName()
+        public void FileBrowserMenuOpensOnAFileAndInsertsItsName()
         {
             _Doc._TextArea.Select(0, 0);
             Modal.Call(_Form, "button_Files_Click", null, EventArgs.Empty);
@@ -81,6 +91,8 @@ namespace DormezaWebEditor.Tests
             ListView files = Modal.Get<ListView>(browser, "listView_Files");
             files.Items.Cast<ListViewItem>().Single(i => i.Text == "page.html").Selected = true;
 
+            files.ContextMenuStrip.Show(files, 5, 5);
+            Assert.True(files.ContextMenuStrip.Visible);
             Modal.Get<ToolStripMenuItem>(browser, "menuItem_InsertFileName").PerformClick();
 
             Assert.StartsWith("page.html<html>", _Doc._TextArea.Text);
