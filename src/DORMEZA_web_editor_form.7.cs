@@ -123,11 +123,9 @@ namespace FENRORIX
                                 else
                                 {
                                     _PorterFTP_Mini_Working = false;
-                                    listBox_PorterFTP_Mini_Commands.Items.Add("Couldn't log in.");
-                                    listBox_PorterFTP_Mini_Commands.Items.Add("Disconnecting");
+                                    _ftp_class__e_InternalMessage_recieved("Couldn't log in.");
+                                    _ftp_class__e_InternalMessage_recieved("Disconnecting");
                                     _ftp_class._Disconnect();
-
-                                    listBox_PorterFTP_Mini_Commands.SelectedIndex = listBox_PorterFTP_Mini_Commands.Items.Count - 1;
 
                                     _PorterFTP_Mini_Show_UpdatedStatus(false);
                                 }
@@ -145,10 +143,9 @@ namespace FENRORIX
             {
                 if (mTestingShowErrorMessages == true)
                     MessageBox.Show(exc.ToString());
-                listBox_PorterFTP_Mini_Commands.Items.Add(exc.Message);
-                listBox_PorterFTP_Mini_Commands.Items.Add("Disconnecting");
+                _ftp_class__e_InternalMessage_recieved(exc.Message);
+                _ftp_class__e_InternalMessage_recieved("Disconnecting");
                 _ftp_class._Disconnect();
-                listBox_PorterFTP_Mini_Commands.SelectedIndex = listBox_PorterFTP_Mini_Commands.Items.Count - 1;
                 //remove working icon
                 _PorterFTP_Mini_Show_WorkingIcon(false);
 
@@ -161,6 +158,7 @@ namespace FENRORIX
         //******************************************************
         private void _PorterFTP_Mini_Show_WorkingIcon(bool _Show)
         {
+            if (InvokeRequired) { Invoke(new Action<bool>(_PorterFTP_Mini_Show_WorkingIcon), _Show); return; }    // the upload thread: controls are changed on the window's thread
             if (_Show == true)
             {
                 this.pictureBox_PorterFTP_mini_Working.Visible = true;
@@ -177,6 +175,7 @@ namespace FENRORIX
         //******************************************************
         private void _PorterFTP_Mini_Show_UpdatedStatus(bool _updated)
         {
+            if (InvokeRequired) { Invoke(new Action<bool>(_PorterFTP_Mini_Show_UpdatedStatus), _updated); return; }
             try
             {
                 if (_updated)
@@ -205,6 +204,7 @@ namespace FENRORIX
         //message recieved
         private void _ftp_class__e_InternalMessage_recieved(string strMessage)
         {
+            if (InvokeRequired) { Invoke(new FENRORIX_FTPClient_InternalMessage_Recieved(_ftp_class__e_InternalMessage_recieved), strMessage); return; }
             this.listBox_PorterFTP_Mini_Commands.Items.Add(strMessage);
             this.listBox_PorterFTP_Mini_Commands.SelectedIndex = listBox_PorterFTP_Mini_Commands.Items.Count - 1;
         }
@@ -212,6 +212,7 @@ namespace FENRORIX
         //Message sended
         private void _ftp_class__e_Message_Sended(string strMessage)
         {
+            if (InvokeRequired) { Invoke(new FENRORIX_FTPClient_Message_Sended(_ftp_class__e_Message_Sended), strMessage); return; }
             if (strMessage.StartsWith("PASS "))
             {
                 string strStar = "PASS ";
@@ -234,6 +235,7 @@ namespace FENRORIX
         //Message recieved
         private void _ftp_class__e_Message_Recieved(string strMessage)
         {
+            if (InvokeRequired) { Invoke(new FENRORIX_FTPClient_Message_Recieved(_ftp_class__e_Message_Recieved), strMessage); return; }
             this.listBox_PorterFTP_Mini_Commands.Items.AddRange(strMessage.Split('\n'));
             this.listBox_PorterFTP_Mini_Commands.SelectedIndex = listBox_PorterFTP_Mini_Commands.Items.Count - 1;
         }

@@ -100,6 +100,20 @@ namespace DormezaWebEditor.Tests
         }
 
         [Fact]
+        public void PanelUploadCompletesWithTheCommandsPanelShown()
+        {
+            Dormeza_Web_Editor_Form form = Start("dormeza@localhost");
+            Modal.Call(form, "linkLabel_FTP_show_CommandsPanel_LinkClicked", null, null);
+
+            string doc = Upload(form);
+
+            Assert.True(Modal.Get<Panel>(form, "panel_FTP_commands").Visible);
+            Assert.Equal(File.ReadAllBytes(doc), File.ReadAllBytes(Path.Combine(Pub, Path.GetFileName(doc))));
+            Assert.Contains("226 Transfer complete.", Commands(form));
+            Assert.Equal("221 Goodbye.", Commands(form).Last());
+        }
+
+        [Fact]
         public void WrongPasswordIsLoggedAndNothingUploaded()
         {
             Dormeza_Web_Editor_Form form = Start("wrong@localhost");
