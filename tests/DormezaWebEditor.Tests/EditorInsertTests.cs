@@ -113,9 +113,12 @@ namespace DormezaWebEditor.Tests
             Fenrorix.clsCompartd_PrintRichTXTClass print = new Fenrorix.clsCompartd_PrintRichTXTClass(box, "print");
             int pages = 0;
             int lastInk = 0;
+            float lineHeight = 0;
             using (Bitmap page = new Bitmap(800, 1000))
             using (Graphics graphics = Graphics.FromImage(page))
+            using (Font font = new Font("Courier New", 10))
             {
+                lineHeight = font.GetHeight(graphics);      // the printing font's
                 PrintPageEventArgs e;
                 do
                 {
@@ -129,7 +132,7 @@ namespace DormezaWebEditor.Tests
             }
 
             Assert.Equal(3, pages);     // 51 lines a page: 110 lines and 3 for the long one
-            Assert.InRange(lastInk, 100 + 10 * 12, 100 + 11 * 12);
+            Assert.InRange(lastInk, 100 + 9 * 12 + lineHeight, 100 + 10 * 12 + lineHeight);     // lines step 12 pixels: the ink ends in the last page's 11th line
         }
     }
 }
