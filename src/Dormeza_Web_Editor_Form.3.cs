@@ -92,6 +92,7 @@ namespace FENRORIX
                     panel_LeftHide.Width = 9;
                     pictureBox_Hide_LeftPanelArrow.Width = 9;
                     _LeftPanelHiding = true;
+                    panel_Left.ResumeLayout();
                 }
             }
         }

@@ -192,6 +192,19 @@ namespace DormezaWebEditor.Tests
         }
 
         [Fact]
+        public void TheLeftPanelHiddenAndShownAgainLaysOutTheFileBrowser()
+        {
+            Dormeza_Web_Editor_Form form = Start(_Dir);
+            Modal.Call(form, "menuItem_Hide_Show_LeftPanel_Click", null, EventArgs.Empty);
+            Modal.Call(form, "menuItem_Hide_Show_LeftPanel_Click", null, EventArgs.Empty);
+
+            Modal.Call(form, "button_Files_Click", null, EventArgs.Empty);
+
+            Panel left = Modal.Get<Panel>(form, "panel_Left");
+            Assert.Equal(left.ClientSize, Modal.Get<Control>(form, "_FileBrowser").Size);
+        }
+
+        [Fact]
         public void SettingsWrittenOnCloseAreReadOnTheNextStart()
         {
             Dormeza_Web_Editor_Form form = Start(_Dir);
