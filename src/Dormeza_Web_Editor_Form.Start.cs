@@ -274,11 +274,14 @@ namespace FENRORIX {
             Fenrorix.NewDocument_Form objNewDocument = new Fenrorix.NewDocument_Form(_DormezaSettingsPath, _NewDocument_FromTemplatePath, _Language);
             if (objNewDocument.ShowDialog(this) == DialogResult.OK) {
                 _NewDocument_FromTemplatePath = objNewDocument._FromTemplatePath;
+                string strExtension = objNewDocument._FileExtention;
+                // a document from the user's template is of the template's type
+                if (strExtension == "template" && Path.HasExtension(objNewDocument._FromTemplatePath)) strExtension = Path.GetExtension(objNewDocument._FromTemplatePath).Substring(1);
                 _NewDocumentForm();
                 objDocumentForm._DocumentName = objNewDocument._FileName;
-                objDocumentForm._DocumentExtension = objNewDocument._FileExtention;
-                objDocumentForm._TextArea.SyntaxLanguage = objNewDocument._FileExtention;
-                objDocumentForm.Text = objNewDocument._FileName + "." + objNewDocument._FileExtention;
+                objDocumentForm._DocumentExtension = strExtension;
+                objDocumentForm._TextArea.SyntaxLanguage = strExtension;
+                objDocumentForm.Text = objNewDocument._FileName + "." + strExtension;
                 objDocumentForm._TextArea.Text = objNewDocument._NewDocumentText;
                 _ShowDocumentForm();
             }

@@ -256,7 +256,7 @@ namespace Fenrorix
                     break;
             }
 
-            if (_Language == "cz") _NewDocumentText = _NewDocumentText.Replace(" lang=\"en\"", " lang=\"cz\"");
+            if (_Language == "cz" && _NewDocumentText != null) _NewDocumentText = _NewDocumentText.Replace(" lang=\"en\"", " lang=\"cz\"");
 
             return _NewDocumentText;
         }

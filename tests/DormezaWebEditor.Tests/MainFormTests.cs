@@ -133,6 +133,31 @@ namespace DormezaWebEditor.Tests
             Assert.Equal(new[] { two, one }, new[] { "linkLabel_StartUp_File1", "linkLabel_StartUp_File2" }.Select(n => Modal.Get<LinkLabel>(form, n).Text));
         }
 
+        [Fact]
+        public void NewDocumentFromATemplateTakesItsTypeAndInCzechWithoutOneIsEmpty()
+        {
+            string template = Path.Combine(_Dir, "mine.css");
+            File.WriteAllText(template, "p { margin: 0; }");
+            Dormeza_Web_Editor_Form form = Start(_Dir);
+            form._NewDocument_FromTemplatePath = template;
+            Action fromTemplate = () => Modal.Run(() => Modal.Call(form, "button_NEW_Click", null, EventArgs.Empty), f =>
+            {
+                Modal.Get<RadioButton>(f, "radioButton_FromTemplate").Checked = true;
+                ControlsAndDialogsTests.Click(f, "button_OK");
+            });
+
+            fromTemplate();
+            Assert.Equal("p { margin: 0; }", form._ActiveDocument._TextArea.Text);
+            Assert.Equal("css", form._ActiveDocument._DocumentExtension);
+            Assert.Equal("css", form._ActiveDocument._TextArea.SyntaxLanguage);
+
+            Modal.Call(form, "czechToolStripMenuItem_Click", null, EventArgs.Empty);
+            form._NewDocument_FromTemplatePath = Path.Combine(_Dir, "gone.html");
+            fromTemplate();
+            Assert.Equal(2, form.MdiChildren.Length);
+            Assert.Equal("", form._ActiveDocument._TextArea.Text);
+        }
+
         // types the keys into the editor as the keyboard does
         private static void Type(Control box, string keys)
         {
