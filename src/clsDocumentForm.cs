@@ -91,8 +91,17 @@ namespace FENRORIX
 
         public void _SaveFile()
         {
-            File.WriteAllText(mPath, _TextArea.Text.Replace("\n", mNewLine), mEncoding);
-            _ChangesMade = false;
+            try
+            {
+                File.WriteAllText(mPath, _TextArea.Text.Replace("\n", mNewLine), mEncoding);
+                _ChangesMade = false;
+            }
+            catch (Exception ex)
+            {
+                // a file that can't be written is reported; the document keeps its changes
+                if (mMainForm._Language == "cz") MessageBox.Show("Uložení souboru se nezdařilo.\n" + ex.Message, "!", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                else MessageBox.Show("Saving the file failed.\n" + ex.Message, "!", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+            }
         }
 
         /// <summary>applies the main window's settings: colours, font, word wrap and the editor's flags</summary>

@@ -158,6 +158,23 @@ namespace DormezaWebEditor.Tests
             Assert.Equal("", form._ActiveDocument._TextArea.Text);
         }
 
+        [Fact]
+        public void SaveIntoAFolderThatIsGoneSaysSoAndKeepsTheChanges()
+        {
+            string folder = Path.Combine(_Dir, "gone"), file = Path.Combine(folder, "page.html");
+            Directory.CreateDirectory(folder);
+            File.WriteAllText(file, "<p>page</p>");
+            Dormeza_Web_Editor_Form form = Start(_Dir);
+            form.OpenFile(file);
+            form._ActiveDocument._TextArea.Text += "<p>more</p>";
+            Directory.Delete(folder, true);
+
+            string message = Modal.Run(() => Modal.Call(form, "button_SAVE_Click", null, EventArgs.Empty)).Single();
+
+            Assert.StartsWith("Saving the file failed.", message);
+            Assert.True(form._ActiveDocument._ChangesMade);
+        }
+
         // types the keys into the editor as the keyboard does
         private static void Type(Control box, string keys)
         {
