@@ -56,6 +56,12 @@ namespace FENRORIX
                 else MessageBox.Show("There are no pictures in the folder !!");
                 return;
             }
+            if (textBox_FileName.Text.Trim() == "")
+            {
+                if (_Language == "cz") MessageBox.Show("Zadejte soubor galerie !!");
+                else MessageBox.Show("Enter the gallery file !!");
+                return;
+            }
             Array.Sort(strImages, StringComparer.OrdinalIgnoreCase);
 
             int iColumns = (int)numericUpDown_Columns.Value;

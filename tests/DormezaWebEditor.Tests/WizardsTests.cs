@@ -95,8 +95,10 @@ namespace DormezaWebEditor.Tests
         public void GalleryWizardWritesATableOfTheFoldersImages()
         {
             foreach (string name in new[] { "c.png", "a.png", "b.PNG", "notes.txt" }) File.WriteAllText(Path.Combine(_Dir, name), "");
-            Form form = Fill(new PictureGalerieWizard_Form(_Doc, _Dir, "en"), "textBox_Title", "Trip", "textBox_FileName", "trip.html");
+            Form form = Fill(new PictureGalerieWizard_Form(_Doc, _Dir, "en"), "textBox_Title", "Trip", "textBox_FileName", "");
             Modal.Get<NumericUpDown>(form, "numericUpDown_Columns").Value = 2;
+            Assert.Equal("Enter the gallery file !!", Modal.Run(() => ControlsAndDialogsTests.Click(form, "button_Create"))[0]);
+            Modal.Get<TextBox>(form, "textBox_FileName").Text = "trip.html";
             ControlsAndDialogsTests.Click(form, "button_Create");
 
             string page = File.ReadAllText(Path.Combine(_Dir, "trip.html"));
