@@ -296,7 +296,7 @@ namespace FENRORIX
 					if(File.Exists(_ImagePath))
 					{
 				
-						if(_FileBrowserDirectory==sImageDirectory)
+						if(_FileBrowserDirectory==null || _FileBrowserDirectory==sImageDirectory)
 						{
 							_ImageNameToInsert=sImageName.Replace("\\", "/");
 						}

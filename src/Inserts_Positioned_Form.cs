@@ -68,7 +68,7 @@ namespace FENRORIX
 			}
 			else
 			{
-				_TextArea.SelectionStart = Math.Max(0, _TextArea.TextLength - 1);
+				_TextArea.SelectionStart = _TextArea.TextLength;
 				FENRORIX_Web_Editors.Document_AutoColorizeInsertor_HTMLplus("<body>" + strSpan + "</body>", _TextArea);
 			}
 		}

@@ -152,6 +152,19 @@ namespace DormezaWebEditor.Tests
         }
 
         [Fact]
+        public void ImageDialogOnANewDocumentWithoutBodyAddsTheBodyAfterTheText()
+        {
+            using (Bitmap bitmap = new Bitmap(40, 30)) bitmap.Save(Path.Combine(_Dir, "pic.png"), ImageFormat.Png);
+            _Box.Text = "<p>abc</p>";
+            Inserts_InsertImage_Form form = new Inserts_InsertImage_Form("en", _Box, C, new Point(10, 20), null);    // a document never saved has no folder
+
+            string image = Insert(form, "button_INSERT", f => f.Location = new Point(60, 70), Path.Combine(_Dir, "pic.png"));
+
+            Assert.StartsWith("<p>abc</p><body>\n", _Box.Text);
+            Assert.Contains("<img src=\"pic.png\" id=\"img_1\"", image);
+        }
+
+        [Fact]
         public void LinkDialogInsertsTheLinkWhereItWasPlaced()
         {
             string link = Insert(new Inserts_InsertLink_Form("en", _Box, C, new Point(10, 20)), "button_Insert", f =>
