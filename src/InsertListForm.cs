@@ -398,13 +398,13 @@ namespace FENRORIX
                     string typeQuote = "\" ";
                     string startAttribute = "start=\"";
                     string startValue = numericUpDown_Value.Value.ToString();
-                    string startQuote = "\"";
+                    string startQuote = "\">";
                     currentStart = _TextArea.SelectionStart;
                     currentLength = _TextArea.SelectionStart + _TextArea.SelectionLength;
                     // the closing part goes behind the selection, the rest is inserted backwards in front of it
                     _TextArea.Select(currentLength, 0);
                     _TextArea.SelectionColor = _UI_syntaxColors.HTML_Tag_Color;
-                    _TextArea.SelectedText = ">\n    <li> </li>\n    <li> </li>\n    <li> </li>\n </ol>";
+                    _TextArea.SelectedText = "\n    <li> </li>\n    <li> </li>\n    <li> </li>\n </ol>";
                     _TextArea.Select(currentStart, 0);
                     _TextArea.SelectionColor = _UI_syntaxColors.HTML_Attribute_Color;
                     _TextArea.SelectedText = startQuote;
@@ -434,12 +434,12 @@ namespace FENRORIX
                     string tagOpen = "\n <ul ";
                     string typeAttribute = "type=\"";
                     string typeValue = _ListItemsType;
-                    string typeQuote = "\"";
+                    string typeQuote = "\">";
                     currentStart = _TextArea.SelectionStart;
                     currentLength = _TextArea.SelectionStart + _TextArea.SelectionLength;
                     _TextArea.Select(currentLength, 0);
                     _TextArea.SelectionColor = _UI_syntaxColors.HTML_Tag_Color;
-                    _TextArea.SelectedText = ">\n    <li> </li>\n    <li> </li>\n    <li> </li>\n </ul>";
+                    _TextArea.SelectedText = "\n    <li> </li>\n    <li> </li>\n    <li> </li>\n </ul>";
                     _TextArea.Select(currentStart, 0);
                     _TextArea.SelectionColor = _UI_syntaxColors.HTML_Attribute_Color;
                     _TextArea.SelectedText = typeQuote;

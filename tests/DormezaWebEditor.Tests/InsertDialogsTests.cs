@@ -96,6 +96,15 @@ namespace DormezaWebEditor.Tests
             });
 
             Assert.Equal("\n <ol type=\"I\" start=\"3\">\n    <li> </li>\n    <li> </li>\n    <li> </li>\n </ol>", list);
+
+            // a selection stays behind the opening tag, for both kinds of list
+            _Box.Text = "<html><head></head><body>\nhello</body></html>";
+            _Box.Select(26, 5);
+            list = Insert(new InsertListForm(_Box, C, "unordered", null), "compartD_Button_Insert", f => Modal.Get<RadioButton>(f, "radioButton_Square").Checked = true);
+            Assert.Equal("\n <ul type=\"square\">hello\n    <li> </li>\n    <li> </li>\n    <li> </li>\n </ul>", list);
+            _Box.Select(_Box.Text.IndexOf("hello"), 5);
+            list = Insert(new InsertListForm(_Box, C, "ordered", null), "compartD_Button_Insert", f => { });
+            Assert.Contains(" start=\"0\">hello\n    <li>", list);
         }
 
         [Fact]
