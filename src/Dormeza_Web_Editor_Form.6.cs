@@ -646,7 +646,7 @@ namespace FENRORIX
 
         private void pictureBox_BrowserChoice_1_Click(object sender, System.EventArgs e)
         {
-            if (_ActiveDocument != null)
+            if (_ActiveDocument != null && _ActiveDocument._Path != null)
             {
                 if (File.Exists(_BrowsersChoice_Array[0].ToString()))
                 {
@@ -659,7 +659,7 @@ namespace FENRORIX
 
         private void pictureBox_BrowserChoice_2_Click(object sender, System.EventArgs e)
         {
-            if (_ActiveDocument != null)
+            if (_ActiveDocument != null && _ActiveDocument._Path != null)
             {
                 if (File.Exists(_BrowsersChoice_Array[1].ToString()))
                 {
@@ -672,7 +672,7 @@ namespace FENRORIX
 
         private void pictureBox_BrowserChoice_3_Click(object sender, System.EventArgs e)
         {
-            if (_ActiveDocument != null)
+            if (_ActiveDocument != null && _ActiveDocument._Path != null)
             {
                 if (File.Exists(_BrowsersChoice_Array[2].ToString()))
                 {
@@ -685,7 +685,7 @@ namespace FENRORIX
 
         private void pictureBox_BrowserChoice_4_Click(object sender, System.EventArgs e)
         {
-            if (_ActiveDocument != null)
+            if (_ActiveDocument != null && _ActiveDocument._Path != null)
             {
                 if (File.Exists(_BrowsersChoice_Array[3].ToString()))
                 {

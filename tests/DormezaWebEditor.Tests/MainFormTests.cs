@@ -99,7 +99,17 @@ namespace DormezaWebEditor.Tests
                 Assert.False(panel.Visible);
             }
 
+            // a document never saved has no file to show: nothing starts
+            Modal.Run(() => Modal.Call(form, "button_NEW_Click", null, EventArgs.Empty), f =>
+            {
+                ControlsAndDialogsTests.Click(f, "button_OK");
+                ControlsAndDialogsTests.Click(f, "button_OK");
+            });
+            Modal.Call(Modal.Get<Control>(form, "pictureBox_BrowserChoice_1"), "OnClick", EventArgs.Empty);
+
             for (DateTime end = DateTime.Now.AddSeconds(10); (!File.Exists(log) || File.ReadAllLines(log).Length < 2) && DateTime.Now < end; ) Thread.Sleep(100);
+            Thread.Sleep(500);
+            Assert.Equal(2, File.ReadAllLines(log).Length);
             Assert.Equal(2, File.ReadAllLines(log).Count(l => l.EndsWith(page)));
         }
 
