@@ -97,7 +97,7 @@ namespace FENRORIX
         {
             if (_ActiveDocument != null)
             {
-                string stCode = "<defs>\n<radialGradient id=\"grey_blue\" cx=\"20%\" cy=\"40%\" r=\"50%\"fx=\"50%\" fy=\"50%\">\n<stop offset=\"0%\" style=\"stop-color:rgb(200,200,200);stop-opacity:0\"/>\n<stop offset=\"100%\" style=\"stop-color:rgb(0,0,255);stop-opacity:1\"/>\n</radialGradient>\n</defs>\n";
+                string stCode = "<defs>\n<radialGradient id=\"grey_blue\" cx=\"20%\" cy=\"40%\" r=\"50%\" fx=\"50%\" fy=\"50%\">\n<stop offset=\"0%\" style=\"stop-color:rgb(200,200,200);stop-opacity:0\"/>\n<stop offset=\"100%\" style=\"stop-color:rgb(0,0,255);stop-opacity:1\"/>\n</radialGradient>\n</defs>\n";
                 FENRORIX_Web_Editors.Document_AutoColorizeInsertor_SVG(stCode, _ActiveDocument._TextArea);
             }
         }

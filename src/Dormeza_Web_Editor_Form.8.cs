@@ -292,7 +292,7 @@ namespace FENRORIX
             if (_ActiveDocument != null)
             {
                 FENRORIX_Web_Editors.Document_AutoColorizeInsertor_HTMLplus_surround(
-                  "<filename ref=\"\"/>",
+                  "<filename ref=\"\">",
                   "</filename>",
                   _ActiveDocument._TextArea);
             }

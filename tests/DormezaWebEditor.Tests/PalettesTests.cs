@@ -64,6 +64,8 @@ namespace DormezaWebEditor.Tests
         [Theory]
         [InlineData("js", "fenroRix_Button_Javascript_Window_Click", "window.open()")]
         [InlineData("js", "linkLabel_JS_function_LinkClicked", "\nfunction MyFunction()")]
+        [InlineData("html", "fenroRix_Button_XHTML2_XForms_filename_Click", "<filename ref=\"\"></filename>")]
+        [InlineData("svg", "fenroRix_Button_SVG_RadialGradient_Click", " r=\"50%\" fx=\"50%\" ")]
         [InlineData("html", "fenroRix_Button_HTML_navigationList_Click", "<li href=\"\"></li>\n <li href=\"\"></li>\n <li href=\"\"></li>\n</nl>")]
         public void PaletteButtonsInsertTheirCode(string extension, string handler, string code)
         {
