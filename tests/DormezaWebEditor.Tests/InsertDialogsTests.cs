@@ -163,11 +163,14 @@ namespace DormezaWebEditor.Tests
         [Fact]
         public void ImageDialogOnANewDocumentWithoutBodyAddsTheBodyAfterTheText()
         {
-            using (Bitmap bitmap = new Bitmap(40, 30)) bitmap.Save(Path.Combine(_Dir, "pic.png"), ImageFormat.Png);
+            Directory.CreateDirectory(Path.Combine(_Dir, "img"));
+            using (Bitmap bitmap = new Bitmap(40, 30)) bitmap.Save(Path.Combine(_Dir, "img", "pic.png"), ImageFormat.Png);
             _Box.Text = "<p>abc</p>";
             Inserts_InsertImage_Form form = new Inserts_InsertImage_Form("en", _Box, C, new Point(10, 20), null);    // a document never saved has no folder
+            // with no folder Mono's file dialog opens the one it showed last, which an earlier test may have deleted (it hangs then)
+            typeof(Form).Assembly.GetType("System.Windows.Forms.MWFConfig").GetMethod("SetValue").Invoke(null, new object[] { "FileDialog", "LastFolder", _Dir });
 
-            string image = Insert(form, "button_INSERT", f => f.Location = new Point(60, 70), Path.Combine(_Dir, "pic.png"));
+            string image = Insert(form, "button_INSERT", f => f.Location = new Point(60, 70), Path.Combine(_Dir, "img", "pic.png"));
 
             Assert.StartsWith("<p>abc</p><body>\n", _Box.Text);
             Assert.Contains("<img src=\"pic.png\" id=\"img_1\"", image);
