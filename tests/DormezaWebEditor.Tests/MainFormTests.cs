@@ -38,6 +38,16 @@ namespace DormezaWebEditor.Tests
             return form;
         }
 
+        // File > New with the dialog's html and its first layout
+        private static void NewHtmlDocument(Dormeza_Web_Editor_Form form)
+        {
+            Modal.Run(() => Modal.Call(form, "button_NEW_Click", null, EventArgs.Empty), f =>
+            {
+                ControlsAndDialogsTests.Click(f, "button_OK");     // first OK shows the layouts
+                ControlsAndDialogsTests.Click(f, "button_OK");
+            });
+        }
+
         // answers a file dialog with a path
         private static void AnswerFileDialog(Form f, string path, string button)
         {
@@ -100,11 +110,7 @@ namespace DormezaWebEditor.Tests
             }
 
             // a document never saved has no file to show: nothing starts
-            Modal.Run(() => Modal.Call(form, "button_NEW_Click", null, EventArgs.Empty), f =>
-            {
-                ControlsAndDialogsTests.Click(f, "button_OK");
-                ControlsAndDialogsTests.Click(f, "button_OK");
-            });
+            NewHtmlDocument(form);
             Modal.Call(Modal.Get<Control>(form, "pictureBox_BrowserChoice_1"), "OnClick", EventArgs.Empty);
 
             for (DateTime end = DateTime.Now.AddSeconds(10); (!File.Exists(log) || File.ReadAllLines(log).Length < 2) && DateTime.Now < end; ) Thread.Sleep(100);
@@ -121,11 +127,7 @@ namespace DormezaWebEditor.Tests
             Dormeza_Web_Editor_Form form = Start(_Dir);
             form._FileDialogPath = _Dir;      // the file dialogs start there (Mono's default folder may not exist)
 
-            Modal.Run(() => Modal.Call(form, "button_NEW_Click", null, EventArgs.Empty), f =>
-            {
-                ControlsAndDialogsTests.Click(f, "button_OK");     // first OK shows the layouts
-                ControlsAndDialogsTests.Click(f, "button_OK");
-            });
+            NewHtmlDocument(form);
             Assert.Contains("<html lang=\"en\">", form._ActiveDocument._TextArea.Text);
             Modal.Run(() => Modal.Call(form, "button_SAVE_AS_Click", null, EventArgs.Empty), f => AnswerFileDialog(f, one, "Save"));
             Assert.Equal(form._ActiveDocument._TextArea.Text, File.ReadAllText(one));
@@ -228,11 +230,7 @@ namespace DormezaWebEditor.Tests
             form.OpenFile(one);
             Modal.Call(form, "button_Files_Click", null, EventArgs.Empty);
 
-            Modal.Run(() => Modal.Call(form, "button_NEW_Click", null, EventArgs.Empty), f =>
-            {
-                ControlsAndDialogsTests.Click(f, "button_OK");
-                ControlsAndDialogsTests.Click(f, "button_OK");
-            });
+            NewHtmlDocument(form);
             foreach (clsDocumentForm doc in form.MdiChildren) doc._TextArea.Text += "<!-- saved -->";
             Modal.Call(form, "button_SAVEALL_Click", null, EventArgs.Empty);
             Assert.Equal("<p>one</p><!-- saved -->", File.ReadAllText(one));
