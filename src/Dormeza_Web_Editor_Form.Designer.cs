@@ -616,7 +616,7 @@ namespace FENRORIX
 			treeView_Snippets.Nodes[10].Nodes.Clear();
 			treeView_Snippets.Nodes[11].Nodes.Clear();
 				if (_SnippetsArray != null){
-                    if (_SnippetsArray.Length > 3){
+                    if (_SnippetsArray.Length >= 3){
                         for (int i = 0; i < _SnippetsArray.GetLength(0); i++) {
                             if (_SnippetsArray[i,0] != null) {
                                 if (_SnippetsArray[i, 1] != null) {

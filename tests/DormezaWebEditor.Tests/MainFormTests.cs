@@ -281,6 +281,24 @@ namespace DormezaWebEditor.Tests
         }
 
         [Fact]
+        public void OneSnippetAddedInTheProEditionIsListedUnderItsCategory()
+        {
+            Dormeza_Web_Editor_Form form = Start(_Dir);
+            form._PRO = true;
+            Modal.Call(form, "_PRO_ChangeUItoPRO");
+
+            Modal.Run(() => Modal.Call(form, "MenuItem_Snippets_Edit_Click", null, EventArgs.Empty), f =>
+            {
+                Modal.Get<TextBox>(f, "textBox_Name").Text = "link";
+                Modal.Get<ComboBox>(f, "comboBox_Category").SelectedItem = "HTML";
+                Modal.Get<TextBox>(f, "textBox_Code").Text = "<a href=\"\"></a>";
+                ControlsAndDialogsTests.Click(f, "button_Add");
+            });
+
+            Assert.Equal(new[] { "link" }, Modal.Get<TreeView>(form, "treeView_Snippets").Nodes[0].Nodes.Cast<TreeNode>().Select(n => n.Text));
+        }
+
+        [Fact]
         public void TheVerificationServersAnswerSwitchesProOff()
         {
             Dormeza_Web_Editor_Form form = Start(_Dir);
