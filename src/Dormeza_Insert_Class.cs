@@ -1184,7 +1184,7 @@ namespace FENRORIX
                 _TextArea.SelectionColor = _UI_DocColors[0];
                 _TextArea.SelectedText = str1;
 
-                _TextArea.Select(_TextArea.Find("<", start + 1, RichTextBoxFinds.NoHighlight), 0);
+                _TextArea.Select(start + str1.Length, 0);
                 _TextArea.Focus();
             }
         }
@@ -1214,7 +1214,7 @@ namespace FENRORIX
         {
             if (_TextArea != null)
             {
-                string str1 = "<template>\n<do>\n<onevent>\n</template>";
+                string str1 = "<template>\n<do></do>\n<onevent></onevent>\n</template>";
 
                 int start = _TextArea.SelectionStart;
                 _TextArea.Select(start, 0);
@@ -1243,7 +1243,7 @@ namespace FENRORIX
                 _TextArea.SelectionColor = _UI_DocColors[0];
                 _TextArea.SelectedText = str1;
 
-                _TextArea.Select(_TextArea.Find("<", start + 1, RichTextBoxFinds.NoHighlight), 0);
+                _TextArea.Select(start + str1.Length, 0);
                 _TextArea.Focus();
             }
         }
@@ -1278,7 +1278,7 @@ namespace FENRORIX
                 _TextArea.SelectionColor = _UI_DocColors[0];
                 _TextArea.SelectedText = str1;
 
-                _TextArea.Select(_TextArea.Find("<", start + 1, RichTextBoxFinds.NoHighlight), 0);
+                _TextArea.Select(start + str1.Length, 0);
                 _TextArea.Focus();
             }
         }
@@ -1296,7 +1296,7 @@ namespace FENRORIX
                 _TextArea.SelectionColor = _UI_DocColors[0];
                 _TextArea.SelectedText = str1;
 
-                _TextArea.Select(_TextArea.Find("<", start + 1, RichTextBoxFinds.NoHighlight), 0);
+                _TextArea.Select(start + str1.Length, 0);
                 _TextArea.Focus();
             }
         }
@@ -1311,7 +1311,7 @@ namespace FENRORIX
                 _TextArea.SelectionColor = _UI_DocColors[0];
                 _TextArea.SelectedText = str1;
 
-                _TextArea.Select(_TextArea.Find("<", start + 1, RichTextBoxFinds.NoHighlight), 0);
+                _TextArea.Select(start + str1.Length, 0);
                 _TextArea.Focus();
             }
         }
@@ -1429,14 +1429,14 @@ namespace FENRORIX
         {
             if (_TextArea != null)
             {
-                string str1 = "</prev>";
+                string str1 = "<prev/>";
 
                 int start = _TextArea.SelectionStart;
                 _TextArea.Select(start, 0);
                 _TextArea.SelectionColor = _UI_DocColors[0];
                 _TextArea.SelectedText = str1;
 
-                _TextArea.Select(_TextArea.Find("<", start + 1, RichTextBoxFinds.NoHighlight), 0);
+                _TextArea.Select(start + str1.Length, 0);
                 _TextArea.Focus();
             }
         }
@@ -1469,7 +1469,7 @@ namespace FENRORIX
                 _TextArea.SelectionColor = _UI_DocColors[0];
                 _TextArea.SelectedText = str1;
 
-                _TextArea.Select(_TextArea.Find("<", start + 1, RichTextBoxFinds.NoHighlight), 0);
+                _TextArea.Select(start + str1.Length, 0);
                 _TextArea.Focus();
 
             }
@@ -1487,7 +1487,7 @@ namespace FENRORIX
                 _TextArea.SelectionColor = _UI_DocColors[0];
                 _TextArea.SelectedText = str1;
 
-                _TextArea.Select(_TextArea.Find("<", start + 1, RichTextBoxFinds.NoHighlight), 0);
+                _TextArea.Select(start + str1.Length, 0);
                 _TextArea.Focus();
             }
         }
@@ -1502,7 +1502,7 @@ namespace FENRORIX
                 _TextArea.SelectionColor = _UI_DocColors[0];
                 _TextArea.SelectedText = str1;
 
-                _TextArea.Select(_TextArea.Find("<", start + 1, RichTextBoxFinds.NoHighlight), 0);
+                _TextArea.Select(start + str1.Length, 0);
                 _TextArea.Focus();
             }
         }
@@ -1514,7 +1514,7 @@ namespace FENRORIX
         {
             if (_TextArea != null)
             {
-                string str1 = "<do name=\"back\" type=\"prev\" label=\"Back\" >\n </prev>\n</do> ";
+                string str1 = "<do name=\"back\" type=\"prev\" label=\"Back\" >\n <prev/>\n</do> ";
 
                 int start = _TextArea.SelectionStart;
                 _TextArea.Select(start, 0);
@@ -1553,7 +1553,7 @@ namespace FENRORIX
                 _TextArea.SelectionColor = _UI_DocColors[0];
                 _TextArea.SelectedText = str1;
 
-                _TextArea.Select(_TextArea.Find("<", start + 1, RichTextBoxFinds.NoHighlight), 0);
+                _TextArea.Select(start + str1.Length, 0);
                 _TextArea.Focus();
             }
         }
