@@ -53,9 +53,9 @@ namespace FENRORIX
                 _ActiveDocument._TextArea.SelectionColor = _UI_syntaxColors.HTML_Tag_Color;
                 _ActiveDocument._TextArea.SelectedText = "<template>";
                 _ActiveDocument._TextArea.SelectionColor = _UI_syntaxColors.HTML_Tag_Color;
-                _ActiveDocument._TextArea.SelectedText = "\n <do>";
+                _ActiveDocument._TextArea.SelectedText = "\n <do></do>";
                 _ActiveDocument._TextArea.SelectionColor = _UI_syntaxColors.HTML_Tag_Color;
-                _ActiveDocument._TextArea.SelectedText = "\n <onevent>";
+                _ActiveDocument._TextArea.SelectedText = "\n <onevent></onevent>";
                 _ActiveDocument._TextArea.Select(_ActiveDocument._TextArea.Find(">", initialposition + 1, RichTextBoxFinds.NoHighlight) + 1, 0);
                 _ActiveDocument._TextArea.Focus();
             }
@@ -470,7 +470,7 @@ namespace FENRORIX
         #region forms - do & event &  postfield
         private void compartD_Button_WML_do_Click(object sender, EventArgs e)
         {
-            string Initial_text = "<do name=\"back\" type=\"prev\" label=\"Back\" >\n </prev>\n</do> ";
+            string Initial_text = "<do name=\"back\" type=\"prev\" label=\"Back\" >\n <prev/>\n</do> ";
             if (_ActiveDocument != null) FENRORIX_Web_Editors.Document_AutoColorizeInsertor_HTMLplus(Initial_text, _ActiveDocument._TextArea);
         }
         private void compartD_Button_WML_onevent_Click(object sender, EventArgs e)
