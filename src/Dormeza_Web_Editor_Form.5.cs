@@ -744,7 +744,7 @@ namespace FENRORIX
         {
             if (this._ActiveDocument != null)
             {
-                string insertstr = "<lastBuildDate>" + DateTime.Now.DayOfWeek.ToString() + ", " + DateTime.Now.ToLongDateString() + " " + DateTime.Now.ToLongTimeString() + " GMT</lastBuildDate>";
+                string insertstr = "<lastBuildDate>" + DateTime.UtcNow.ToString("r") + "</lastBuildDate>";
                 FENRORIX_Web_Editors.Document_AutoColorizeInsertor_HTMLplus(insertstr, this._ActiveDocument._TextArea);
             }
         }
@@ -773,7 +773,7 @@ namespace FENRORIX
         {
             if (this._ActiveDocument != null)
             {
-                string insertstr = "<pubDate>" + DateTime.Now.DayOfWeek.ToString() + ", " + DateTime.Now.ToLongDateString() + " " + DateTime.Now.ToLongTimeString() + " GMT</pubDate>";
+                string insertstr = "<pubDate>" + DateTime.UtcNow.ToString("r") + "</pubDate>";
                 FENRORIX_Web_Editors.Document_AutoColorizeInsertor_HTMLplus(insertstr, this._ActiveDocument._TextArea);
             }
         }
