@@ -596,7 +596,8 @@ namespace FENRORIX {
             if (_ActiveDocument != null) {
                 if (specCf == null || specCf.IsDisposed) specCf = new SpecialChars_Form(_ActiveDocument._TextArea, _Language);
                 specCf._txtArea = _ActiveDocument._TextArea;
-                specCf.Show(this);
+                if (specCf.Visible) specCf.Activate();
+                else specCf.Show(this);
             }
         }
 
