@@ -121,7 +121,7 @@ namespace FENRORIX
         {
             if (_ActiveDocument != null)
             {
-                String strData = "<pubDate>" + DateTime.Now.DayOfWeek + ", " + DateTime.Now.ToLongDateString() + " " + DateTime.Now.ToLongTimeString() + " GMT</pubDate>";
+                String strData = "<pubDate>" + DateTime.UtcNow.ToString("r") + "</pubDate>";
                 FENRORIX_Web_Editors.Document_AutoColorizeInsertor_HTMLplus(strData, _ActiveDocument._TextArea);
             }
         }
