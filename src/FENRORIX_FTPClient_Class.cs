@@ -794,7 +794,7 @@ namespace FENRORIX {
                     //Read the line while it really contains a multi line responase
                     string responseIndex = sOriginalResponse.Substring(0, 3) + " ";   //get index ( e.g. 226 )with space after Loadad reponse
 
-                    while (sOriginalResponse.Substring(0, 4) != responseIndex) {  //if response doesn't contains 226 + emty space
+                    while (sOriginalResponse.Length < 4 || sOriginalResponse.Substring(0, 4) != responseIndex) {  //if response doesn't contains 226 + emty space
                         sResponse += "\n" + sOriginalResponse;                //Add response to result (response msg)
                         sOriginalResponse = m_comRead.ReadLine();             //Load another line to Original response
 
@@ -870,7 +870,7 @@ namespace FENRORIX {
                 }
                 socketData = new Socket(AddressFamily.InterNetwork,
                     SocketType.Stream, ProtocolType.Tcp);
-                ep = new IPEndPoint(Dns.GetHostEntry(sIP).AddressList[0], port);
+                ep = new IPEndPoint(IPAddress.Parse(sIP), port);
 
                 //Connect
                 socketData.Connect(ep);
