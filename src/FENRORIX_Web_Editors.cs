@@ -104,7 +104,7 @@ namespace FENRORIX
                     if (HTMLinCode.Length >= (codeStartPos + 2) && HTMLinCode.Substring(codeStartPos, 2) == "<?")
                     {
                         // ?> php Code
-                        if (HTMLinCode.Length >= (codeStartPos + 2) && HTMLinCode.Substring(codeStartPos + 2, 1).IndexOfAny(new char[] { 'p', ' ', '\n', '\t', 'r', '_', '=' }) != -1)
+                        if (HTMLinCode.Length > (codeStartPos + 2) && HTMLinCode.Substring(codeStartPos + 2, 1).IndexOfAny(new char[] { 'p', ' ', '\n', '\t', 'r', '_', '=' }) != -1)
                         {
                             codeEndPos = HTMLinCode.IndexOf("?>", codeStartPos);
                             if (codeEndPos == -1)
@@ -208,7 +208,7 @@ namespace FENRORIX
                                         {
                                             _TextArea.Select(startPos + tmpint20, phpcode.Length - tmpint20);
                                             _TextArea.SelectionColor = TXTColors[2];
-                                            tmpint20 = codeEndPos;
+                                            break;
                                         }
                                     }
                                     else tmpint20 += 2;
@@ -235,6 +235,7 @@ namespace FENRORIX
                         startPos = HTMLinCode.IndexOf(">", codeStartPos, codeEndPos - codeStartPos);
                         if (startPos == -1)
                         {
+                            tmp = codeStartPos + 1;
                             continue;
                         }
 
@@ -297,7 +298,7 @@ namespace FENRORIX
                                     {
                                         _TextArea.Select(startPoint + startPos + tmpint20 + 1, scriptcode.Length - tmpint20);
                                         _TextArea.SelectionColor = TXTColors[2];
-                                        tmpint20 = codeEndPos;
+                                        break;
                                     }
                                 }
                                 else tmpint20 += 2;
@@ -323,6 +324,7 @@ namespace FENRORIX
                         startPos = HTMLinCode.IndexOf(">", codeStartPos, codeEndPos - codeStartPos);
                         if (startPos == -1)
                         {
+                            tmp = codeStartPos + 1;
                             continue;
                         }
 
@@ -365,7 +367,7 @@ namespace FENRORIX
                                     {
                                         _TextArea.Select(startPoint + startPos + tmpint20 + 1, stylecode.Length - tmpint20);
                                         _TextArea.SelectionColor = TXTColors[2];
-                                        tmpint20 = codeEndPos;
+                                        break;
                                     }
                                 }
                                 else tmpint20 += 2;
@@ -515,7 +517,7 @@ namespace FENRORIX
                             if (tmpint20 != -1)
                             {
                                 _TextArea.Select(startPoint + startPos + 1, tmpint20 - startPos - 1);
-                                if ((HTMLinCode.Remove(0, startPoint + startPos - 7)).ToLower().Trim().StartsWith("style=\""))
+                                if (startPoint + startPos >= 7 && char.IsWhiteSpace(HTMLinCode[startPoint + startPos - 7]) && string.Compare(HTMLinCode, startPoint + startPos - 6, "style=\"", 0, 7, StringComparison.OrdinalIgnoreCase) == 0)
                                     _TextArea.SelectionColor = TXTColors[5];
                                 else
                                 _TextArea.SelectionColor = TXTColors[3];
