@@ -336,9 +336,13 @@ namespace FENRORIX
 
         private void button_Color_Click(object sender, System.EventArgs e)
         {
-            checkBox_Color.Checked = true;
             ColorDialog cd = new ColorDialog();
-            cd.ShowDialog();
+            if (cd.ShowDialog() != DialogResult.OK)
+            {
+                cd.Dispose();
+                return;
+            }
+            checkBox_Color.Checked = true;
             button_Color.BackColor = cd.Color;
             string tempColour = cd.Color.Name;
 
