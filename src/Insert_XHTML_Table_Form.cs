@@ -903,6 +903,14 @@ namespace FENRORIX
 			this.Close();
 		}
 
+		private string _UniqueClassSuffix()
+		{
+			string text = this._TextArea.Text;
+			int n = 1;
+			while (text.IndexOf("tbl" + n.ToString("00")) != -1 || text.IndexOf("tc" + n.ToString("00")) != -1) n++;
+			return n.ToString("00");
+		}
+
 		public void _InsertCode()
 		{		
 			if(this.radioButton_CSS_style.Checked == true)
@@ -1051,10 +1059,11 @@ namespace FENRORIX
 			else
 			{
 				string CSS_rule = null;
-				CSS_rule = "table.tbl01 {";
+				string ClassNo = _UniqueClassSuffix();
+				CSS_rule = "table.tbl" + ClassNo + " {";
 				string Before = "<table ";
 				string After = "</table>";
-				Before = Before + "class=\"tbl01\" ";
+				Before = Before + "class=\"tbl" + ClassNo + "\" ";
 				CSS_rule = CSS_rule + "width: " + this.numericUpDown_Width.Value.ToString() + this.comboBox_WidthUnits.Text + "; ";
 				if(this.numericUpDown_Border.Value > 0) CSS_rule = CSS_rule + "border: black solid " + this.numericUpDown_Border.Value.ToString() + 
 					"px; ";
@@ -1079,8 +1088,8 @@ namespace FENRORIX
 				string TD = "<td";
 				string _TD = "</td>";
 				if(numericUpDown_Cells_Border.Value > 0 || this.numericUpDown_Sells_Padding.Value > 0){
-					TD = TD + " class=\"tc01\" ";
-					CSS_rule = CSS_rule + "\ntd.tc01,th.tc01{";
+					TD = TD + " class=\"tc" + ClassNo + "\" ";
+					CSS_rule = CSS_rule + "\ntd.tc" + ClassNo + ",th.tc" + ClassNo + "{";
 					if(this.numericUpDown_Cells_Border.Value > 0) CSS_rule = CSS_rule + "border: black solid " + this.numericUpDown_Cells_Border.Value.ToString() + "px; ";
 					if(this.numericUpDown_Sells_Padding.Value > 0) CSS_rule = CSS_rule + "padding: " + this.numericUpDown_Sells_Padding.Value.ToString()  + this.comboBox_Sells_PaddingUnits.Text + "; ";
 					CSS_rule = CSS_rule + "}";
