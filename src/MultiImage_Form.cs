@@ -95,9 +95,12 @@ namespace FENRORIX
             {
                 _ApplicationIsResizing = false;
                 pictureBox_Working.Visible = false;
+                label_progress.Visible = false;
 
                 if( mTestingShowErrorMessages == true)
                     MessageBox.Show( exc.ToString());
+                else
+                    MessageBox.Show(exc.Message);
 
                 return;
             }
