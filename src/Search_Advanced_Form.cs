@@ -211,7 +211,7 @@ namespace FENRORIX
 
                 if (radioButton_TextSelection.Checked)
                 {
-                    x = _TextArea.SelectionStart + 1;
+                    x = _TextArea.SelectionStart - 1;
 
                     if (_TextArea.SelectionLength > 0)
                     {
@@ -228,9 +228,6 @@ namespace FENRORIX
                     }
                 }
 
-                if (mMatchWholeWord)
-                    strTextToFind += " ";
-
                 while (true)
                 {
                     if (mMatchCase)
@@ -246,7 +243,7 @@ namespace FENRORIX
 
                     if (mMatchWholeWord)
                     {
-                        if (x > 0 && strTextAreaTextToLookIn[x - 1] != ' ' && strTextAreaTextToLookIn[x - 1] != '\n')
+                        if (!IsWholeWordAt(strTextAreaTextToLookIn, x, strTextToFind.Length))
                             continue;
                         else
                             break;
@@ -324,9 +321,6 @@ namespace FENRORIX
                 _TextArea.Allow_SelectionChangedEvents = false;
                 _TextArea.mParsing = true;
 
-                if (mMatchWholeWord)
-                    strTextToFind += " ";
-
                 while (charIndex < strTextAreaTextToLookIn.Length)
                 {
                     if (mMatchCase)
@@ -344,7 +338,7 @@ namespace FENRORIX
 
                     if (mMatchWholeWord)
                     {
-                        if (charIndex > 0 && strTextAreaTextToLookIn[charIndex - 1] != ' ' && strTextAreaTextToLookIn[charIndex - 1] != '\n')
+                        if (!IsWholeWordAt(strTextAreaTextToLookIn, charIndex, strTextToFind.Length))
                             continue;
                     }
 
@@ -449,12 +443,6 @@ namespace FENRORIX
                 _TextArea.Allow_SelectionChangedEvents = false;
                 _TextArea.mParsing = true;
 
-                if (mMatchWholeWord)
-                {
-                    strTextToFind += " ";
-                    strTextToReplaceWith += " ";
-                }
-
                 while (charIndex < strTextAreaTextToLookIn.Length)
                 {
                         charIndex = strTextAreaTextToLookIn.IndexOf(strTextToFind, charIndex + 1);
@@ -468,7 +456,7 @@ namespace FENRORIX
 
                     if (mMatchWholeWord)
                     {
-                        if (charIndex > 0 && strTextAreaTextToLookIn[charIndex - 1] != ' ' && strTextAreaTextToLookIn[charIndex - 1] != '\n')
+                        if (!IsWholeWordAt(strTextAreaTextToLookIn, charIndex, strTextToFind.Length))
                             continue;
                     }
 
@@ -587,6 +575,14 @@ namespace FENRORIX
             // Add char index of '\n'
             return intNextLine1 + 1;
         } // end GetFirstCharIndexFromLineIndex
+        // a whole word: a space or a line break (or the start) before it, no letter, digit or '_' after it
+        private bool IsWholeWordAt(string strTextAreaTextToLookIn, int intIndexOfFind, int intLength)
+        {
+            if (intIndexOfFind > 0 && strTextAreaTextToLookIn[intIndexOfFind - 1] != ' ' && strTextAreaTextToLookIn[intIndexOfFind - 1] != '\n')
+                return false;
+            int intIndexAfter = intIndexOfFind + intLength;
+            return intIndexAfter >= strTextAreaTextToLookIn.Length || !(char.IsLetterOrDigit(strTextAreaTextToLookIn[intIndexAfter]) || strTextAreaTextToLookIn[intIndexAfter] == '_');
+        }
         #endregion
 
 

@@ -67,6 +67,15 @@ namespace DormezaWebEditor.Tests
             Assert.Empty(Modal.Run(() => Modal.Call(form.button_CodeSearch_ReplaceAll, "OnClick", EventArgs.Empty)));
             Assert.Equal("dog sat\non a dog", box.Text);
             Assert.Equal(found, Modal.Get<ListBox>(form, "listBox_Result").Items.Cast<string>());
+
+            // a whole word at a line's end and at the document's end
+            box.Text = "cat\ncats cat";
+            Modal.Get<TextBox>(form, "textBox_CodeSearch").Text = "cat";
+            Modal.Get<CheckBox>(form, "checkBox_MatchWholeWord").Checked = true;
+            Assert.Empty(Modal.Run(() => Modal.Call(Modal.Get<Control>(form, "button_CodeSearch_Find"), "OnClick", EventArgs.Empty)));
+            Assert.Equal(new[] { "Line:0  Char:0 cat", "Line:1  Char:9 cats cat" }, Modal.Get<ListBox>(form, "listBox_Result").Items.Cast<string>());
+            Assert.Empty(Modal.Run(() => Modal.Call(form.button_CodeSearch_ReplaceAll, "OnClick", EventArgs.Empty)));
+            Assert.Equal("dog\ncats dog", box.Text);
             form.Close();
         }
 
