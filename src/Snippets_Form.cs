@@ -61,7 +61,7 @@ namespace FENRORIX
             string[] snippet = (string[])mSnippets[listBox_Snippets.SelectedIndex];
             textBox_Name.Text = snippet[0];
             comboBox_Category.Text = snippet[1];
-            textBox_Code.Text = snippet[2];
+            textBox_Code.Text = snippet[2].Replace("\n", "\r\n");
         }
 
         /// <summary>
