@@ -249,7 +249,10 @@ namespace FENRORIX.WinForms.Controls
         {
             string strPath = (string)item.Tag;
             if (Directory.Exists(strPath))
-                this._GoToDirectory(strPath);
+            {
+                try { this._GoToDirectory(strPath); }
+                catch (UnauthorizedAccessException) { }
+            }
             else
             {
                 try { System.Diagnostics.Process.Start(strPath); }
