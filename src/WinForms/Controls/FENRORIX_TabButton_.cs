@@ -452,6 +452,7 @@ namespace FENRORIX.WinForms.Controls
 
             if (this._ToolTip != null)
                 this._ToolTip.Visible = false;
+            base.OnMouseLeave(e);
         }
 
         protected override void OnMouseDown(MouseEventArgs e)
@@ -471,6 +472,7 @@ namespace FENRORIX.WinForms.Controls
                 this._closeButtonClicked = false;
                 this._ClickedWithButton = "right";
             }
+            base.OnMouseDown(e);
         }
 
         protected override void OnMouseUp(MouseEventArgs e)
@@ -479,6 +481,7 @@ namespace FENRORIX.WinForms.Controls
             this._push = false;
             this._closeButtonClicked = false;
             this.Refresh();
+            base.OnMouseUp(e);
         }
         #endregion
 
