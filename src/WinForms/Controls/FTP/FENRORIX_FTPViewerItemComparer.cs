@@ -30,7 +30,7 @@ namespace FENRORIX.WinForms.Controls.FTP
 
 		public int Compare(object x, object y)
 		{
-			if (((ListViewItem)y).SubItems.Count <= 1 && this._col > 0) return 0;
+			if ((((ListViewItem)x).SubItems.Count <= 1 || ((ListViewItem)y).SubItems.Count <= 1) && this._col > 0) return 0;
 			
 			string s1 = ((ListViewItem)x).SubItems[this._col].Text;
 			string s2 = ((ListViewItem)y).SubItems[this._col].Text;
