@@ -141,6 +141,12 @@ namespace FENRORIX.WinForms.WebEditors.Controls
                                             foo = foo.Remove(bas, 1);
                                         }
                                     }
+                                    else if (foo != null && foo.Length > 1 && foo.StartsWith("\"") && foo.IndexOf("\"", 1) != -1)
+                                    {
+                                        foo = foo.Remove(0, 1);
+                                        int bas = foo.IndexOf("\"");
+                                        foo = foo.Remove(bas, 1);
+                                    }
                                     if (foo != null && foo.Length > 0)
                                     {
                                         mInputSyntaxRecoloringCurrentSelectionColorValue = mSyntaxColors.Ruby_StringValue_Color;
@@ -791,7 +797,6 @@ namespace FENRORIX.WinForms.WebEditors.Controls
                                 if (Strings_Class.isIntegerNumber(toString))
                                 {
                                     mInputSyntaxRecoloringCurrentSelectionColorValue = NumbersDescriptor.Color;
-                                    i += tmpToken.Length;
                                     if (intCursorLine == lineindex)
                                     {
                                         stringindex = iTempLength - destoken.Length;
@@ -800,6 +805,7 @@ namespace FENRORIX.WinForms.WebEditors.Controls
                                             mbInputSyntaxRecoloringReachedCursorPosition = true;
                                         }
                                     }
+                                    i += tmpToken.Length;
                                     if (!mbInputSyntaxRecoloringReachedCursorPosition) mInputSyntaxRecoloringCurrentSelectionColorValue = mSyntaxColors.Ruby_DefaultText_Color;
                                 }
                                 else
