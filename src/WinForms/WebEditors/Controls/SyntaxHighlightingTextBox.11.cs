@@ -232,7 +232,7 @@ namespace FENRORIX.WinForms.WebEditors.Controls
                         }
 
                         // Extra:
-                        i += 1;
+                        iWord++;
                     }
                     else
                     {
