@@ -140,7 +140,7 @@ namespace FENRORIX.WinForms.WebEditors.Controls
 
 
                         // Char doesn't indicate a new word, just add it and go on
-                        if (Append == true && Append == true)
+                        if (Append == true && Char.IsWhiteSpace(curToken))
                         {
                             this.mRtfStringBuilder.Append(curToken);
                             charpos++;
@@ -815,7 +815,7 @@ namespace FENRORIX.WinForms.WebEditors.Controls
                         }
 
                         // Char doesn't indicate a new word, just add it and go on
-                        if (Append == true && Append == true)
+                        if (Append == true && Char.IsWhiteSpace(curToken))
                         {
                             this.mRtfStringBuilder.Append(curToken);
                             charpos++;
