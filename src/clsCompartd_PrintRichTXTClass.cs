@@ -155,6 +155,7 @@ namespace Fenrorix
                     strDataPrintArray[i] = tmpStringArray[i];
                 }
                 _strDataArayToPrint = strDataPrintArray;
+                _NextPageToPrint = false;
                 //tavanomainen print juttu
 
                 for (int i = 0; i < strDataPrintArray.Length; i++)

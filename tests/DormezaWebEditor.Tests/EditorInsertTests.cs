@@ -113,6 +113,7 @@ namespace DormezaWebEditor.Tests
             PrintDocument document = Modal.Get<PrintDocument>(print, "objPrintDocument");
             using (Bitmap page = new Bitmap(800, 1000))
             using (Graphics graphics = Graphics.FromImage(page))
+            {
                 for (int run = 0; run < 2; run++)     // the preview, then its Print button
                 {
                     Modal.Call(document, "OnBeginPrint", new PrintEventArgs());
@@ -121,6 +122,14 @@ namespace DormezaWebEditor.Tests
                     Assert.True(e.HasMorePages);        // 51 lines a page
                     Modal.Call(document, "OnPrintPage", e);
                 }
+
+                // an empty document is one page
+                document = Modal.Get<PrintDocument>(new Fenrorix.clsCompartd_PrintRichTXTClass(Box(""), "print"), "objPrintDocument");
+                Modal.Call(document, "OnBeginPrint", new PrintEventArgs());
+                PrintPageEventArgs empty = new PrintPageEventArgs(graphics, new Rectangle(100, 100, 600, 600), new Rectangle(0, 0, 800, 1000), new PageSettings());
+                Modal.Call(document, "OnPrintPage", empty);
+                Assert.False(empty.HasMorePages);
+            }
         }
 
         [Fact]
