@@ -748,7 +748,6 @@ namespace FENRORIX.WinForms.WebEditors.Controls
                                 if (Strings_Class.isIntegerNumber(strCurrentWordWithoutDescriptor))
                                 {
                                     mInputSyntaxRecoloringCurrentSelectionColorValue = NumbersDescriptor.Color;
-                                    i += strCurrentWord.Length;
                                     if (intCursorLine == lines_index)
                                     {
 
@@ -759,6 +758,7 @@ namespace FENRORIX.WinForms.WebEditors.Controls
                                         }
 
                                     }
+                                    i += strCurrentWord.Length;
                                     if (!mbInputSyntaxRecoloringReachedCursorPosition) mInputSyntaxRecoloringCurrentSelectionColorValue = mSyntaxColors.PHP_DefaultText_Color;
 
                                 }

@@ -900,7 +900,6 @@ namespace FENRORIX.WinForms.WebEditors.Controls
                                     {
                                         mInputSyntaxRecoloringCurrentSelectionColorValue =
                                         NumbersDescriptor.Color;
-                                        ii += word.Length;
 
                                         if (intCursorLine == i)
                                         {
@@ -912,6 +911,7 @@ namespace FENRORIX.WinForms.WebEditors.Controls
                                             }
                                         }
 
+                                        ii += word.Length;
                                         if (!mbInputSyntaxRecoloringReachedCursorPosition) mInputSyntaxRecoloringCurrentSelectionColorValue = mSyntaxColors.Ruby_DefaultText_Color;
                                     }
                                     else
