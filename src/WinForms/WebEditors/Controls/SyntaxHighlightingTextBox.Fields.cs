@@ -397,10 +397,10 @@ namespace FENRORIX.WinForms.WebEditors.Controls
                 descriptors.Add(new HighlightDescriptor(word, null, color, null, DescriptorType.Word, DescriptorRecognition.WholeWord, false));
         }
 
-        private AutocompleteRequest at, au, av, aw, ax, ay, az, ba;
-        private ControlMessageRecieved bb;
-        private RequestVariableUpdate bc;
-        private CursorLineUpdate bd;
+        private AutocompleteRequest mAutocompleteRequest_HTML, mAutocompleteRequest_SCRIPT, mAutocompleteRequest_InlineStyle, mAutocompleteRequest_CSS, mAutocompleteRequest_PHP, mAutocompleteRequest_Ruby, mAutocompleteRequest_SVG, mAutocompleteRequest_XSLT;
+        private ControlMessageRecieved mControlMessageRecieved;
+        private RequestVariableUpdate mRequestVariableUpdate;
+        private CursorLineUpdate mCursorLineChanged;
 
         private System.Windows.Forms.Timer Timer_SyntaxColoringUpdate;
         private int mSyntaxColoringUpdateTime = 2;

@@ -17,58 +17,58 @@ namespace FENRORIX.WinForms.WebEditors.Controls
     {
         public event AutocompleteRequest OnAutocompleteRequest_HTML
         {
-            add { at += value; }
-            remove { at -= value; }
+            add { mAutocompleteRequest_HTML += value; }
+            remove { mAutocompleteRequest_HTML -= value; }
         }
         public event AutocompleteRequest OnAutocompleteRequest_SCRIPT
         {
-            add { au += value; }
-            remove { au -= value; }
+            add { mAutocompleteRequest_SCRIPT += value; }
+            remove { mAutocompleteRequest_SCRIPT -= value; }
         }
         public event AutocompleteRequest OnAutocompleteRequest_InlineStyle
         {
-            add { av += value; }
-            remove { av -= value; }
+            add { mAutocompleteRequest_InlineStyle += value; }
+            remove { mAutocompleteRequest_InlineStyle -= value; }
         }
         public event AutocompleteRequest OnAutocompleteRequest_CSS
         {
-            add { aw += value; }
-            remove { aw -= value; }
+            add { mAutocompleteRequest_CSS += value; }
+            remove { mAutocompleteRequest_CSS -= value; }
         }
         public event AutocompleteRequest OnAutocompleteRequest_PHP
         {
-            add { ax += value; }
-            remove { ax -= value; }
+            add { mAutocompleteRequest_PHP += value; }
+            remove { mAutocompleteRequest_PHP -= value; }
         }
         public event AutocompleteRequest OnAutocompleteRequest_Ruby
         {
-            add { ay += value; }
-            remove { ay -= value; }
+            add { mAutocompleteRequest_Ruby += value; }
+            remove { mAutocompleteRequest_Ruby -= value; }
         }
         public event AutocompleteRequest OnAutocompleteRequest_SVG
         {
-            add { az += value; }
-            remove { az -= value; }
+            add { mAutocompleteRequest_SVG += value; }
+            remove { mAutocompleteRequest_SVG -= value; }
         }
         public event AutocompleteRequest OnAutocompleteRequest_XSLT
         {
-            add { ba += value; }
-            remove { ba -= value; }
+            add { mAutocompleteRequest_XSLT += value; }
+            remove { mAutocompleteRequest_XSLT -= value; }
         }
         public event ControlMessageRecieved OnControlMessageRecieved
         {
-            add { bb += value; }
-            remove { bb -= value; }
+            add { mControlMessageRecieved += value; }
+            remove { mControlMessageRecieved -= value; }
         }
         public event RequestVariableUpdate OnRequestVariableUpdate
         {
-            add { bc += value; }
-            remove { bc -= value; }
+            add { mRequestVariableUpdate += value; }
+            remove { mRequestVariableUpdate -= value; }
         }
         public event CursorLineUpdate OnCursorLineChanged
         {
-            add { bd += value; }
-            remove { bd -= value; }
+            add { mCursorLineChanged += value; }
+            remove { mCursorLineChanged -= value; }
         }
 
         private int mLastCursorLine = 0;
@@ -315,7 +315,7 @@ namespace FENRORIX.WinForms.WebEditors.Controls
                 if (IsCursorIn_betweenDoubleQoutes == false && IsCursorIn_betweenSingleQoutes == false &&
                     IsCursorIn_Comment == false)
                 {
-                    if (aw != null) aw(mSyntaxLanguage, keyChar);
+                    if (mAutocompleteRequest_CSS != null) mAutocompleteRequest_CSS(mSyntaxLanguage, keyChar);
                 }
             }
             else if (mSyntaxLanguage == "js" || mSyntaxLanguage == "vb" || mSyntaxLanguage == "cs")
@@ -326,13 +326,13 @@ namespace FENRORIX.WinForms.WebEditors.Controls
                 {
                     if (mAutocompleteScriptActivationChars.Contains(keyChar))
                     {
-                        if (au != null) au(mSyntaxLanguage, keyChar);
+                        if (mAutocompleteRequest_SCRIPT != null) mAutocompleteRequest_SCRIPT(mSyntaxLanguage, keyChar);
                     }
                     else
                     {
                         if (SelectionStart > 0 && mAutocompleteScriptActivationChars.Contains(this.Text[SelectionStart - 1]) && IsAlpha(keyChar.ToString()))
                         {
-                            if (au != null) au(mSyntaxLanguage, keyChar);
+                            if (mAutocompleteRequest_SCRIPT != null) mAutocompleteRequest_SCRIPT(mSyntaxLanguage, keyChar);
                         }
                     }
                 }
@@ -347,13 +347,13 @@ namespace FENRORIX.WinForms.WebEditors.Controls
                     {
                         if (mAutocompleteHTMLActivationChars.Contains(keyChar))
                         {
-                            if (at != null) at(mSyntaxLanguage, keyChar);
+                            if (mAutocompleteRequest_HTML != null) mAutocompleteRequest_HTML(mSyntaxLanguage, keyChar);
                         }
                         else
                         {
                             if (SelectionStart > 0 && mAutocompleteHTMLActivationChars.Contains(this.Text[SelectionStart - 1]))
                             {
-                                if (at != null) at(mSyntaxLanguage, keyChar);
+                                if (mAutocompleteRequest_HTML != null) mAutocompleteRequest_HTML(mSyntaxLanguage, keyChar);
                             }
                         }
                     }
@@ -362,7 +362,7 @@ namespace FENRORIX.WinForms.WebEditors.Controls
                 {
                     // HTML mark-up
                     if (IsCursorIn_betweenDoubleQoutes == false && IsCursorIn_betweenSingleQoutes == false && IsCursorIn_Comment == false)
-                        if (at != null) at(mSyntaxLanguage, keyChar);
+                        if (mAutocompleteRequest_HTML != null) mAutocompleteRequest_HTML(mSyntaxLanguage, keyChar);
                 }
             }
             else
@@ -375,13 +375,13 @@ namespace FENRORIX.WinForms.WebEditors.Controls
                     {
                         if (mAutocompletePHPActivationChars.Contains(keyChar))
                         {
-                            if (ax != null) ax(mSyntaxLanguage, keyChar);
+                            if (mAutocompleteRequest_PHP != null) mAutocompleteRequest_PHP(mSyntaxLanguage, keyChar);
                         }
                         else
                         {
                             if (SelectionStart > 0 && mAutocompletePHPActivationChars.Contains(this.Text[SelectionStart - 1]) && IsAlpha(keyChar.ToString()))
                             {
-                                if (ax != null) ax(mSyntaxLanguage, keyChar);
+                                if (mAutocompleteRequest_PHP != null) mAutocompleteRequest_PHP(mSyntaxLanguage, keyChar);
                             }
                         }
                     }
@@ -398,13 +398,13 @@ namespace FENRORIX.WinForms.WebEditors.Controls
                             {
                                 if (mAutocompleteHTMLActivationChars.Contains(keyChar))
                                 {
-                                    if (at != null) at(mSyntaxLanguage, keyChar);
+                                    if (mAutocompleteRequest_HTML != null) mAutocompleteRequest_HTML(mSyntaxLanguage, keyChar);
                                 }
                                 else
                                 {
                                     if (SelectionStart > 0 && mAutocompleteHTMLActivationChars.Contains(this.Text[SelectionStart - 1]))
                                     {
-                                        if (at != null) at(mSyntaxLanguage, keyChar);
+                                        if (mAutocompleteRequest_HTML != null) mAutocompleteRequest_HTML(mSyntaxLanguage, keyChar);
                                     }
                                 }
                             }
@@ -413,13 +413,13 @@ namespace FENRORIX.WinForms.WebEditors.Controls
                         {
                             if (mAutocompleteScriptActivationChars.Contains(keyChar))
                             {
-                                if (au != null) au(mSyntaxLanguage, keyChar);
+                                if (mAutocompleteRequest_SCRIPT != null) mAutocompleteRequest_SCRIPT(mSyntaxLanguage, keyChar);
                             }
                             else
                             {
                                 if (SelectionStart > 0 && mAutocompleteScriptActivationChars.Contains(this.Text[SelectionStart - 1]) && IsAlpha(keyChar.ToString()))
                                 {
-                                    if (au != null) au(mSyntaxLanguage, keyChar);
+                                    if (mAutocompleteRequest_SCRIPT != null) mAutocompleteRequest_SCRIPT(mSyntaxLanguage, keyChar);
                                 }
                             }
                         }
@@ -437,13 +437,13 @@ namespace FENRORIX.WinForms.WebEditors.Controls
                             {
                                 if (mAutocompleteHTMLActivationChars.Contains(keyChar))
                                 {
-                                    if (at != null) at(mSyntaxLanguage, keyChar);
+                                    if (mAutocompleteRequest_HTML != null) mAutocompleteRequest_HTML(mSyntaxLanguage, keyChar);
                                 }
                                 else
                                 {
                                     if (SelectionStart > 0 && mAutocompleteHTMLActivationChars.Contains(this.Text[SelectionStart - 1]))
                                     {
-                                        if (at != null) at(mSyntaxLanguage, keyChar);
+                                        if (mAutocompleteRequest_HTML != null) mAutocompleteRequest_HTML(mSyntaxLanguage, keyChar);
                                     }
                                 }
                             }
@@ -452,13 +452,13 @@ namespace FENRORIX.WinForms.WebEditors.Controls
                         {
                             if (mAutocompleteStyleActivationChars.Contains(keyChar))
                             {
-                                if (aw != null) aw(mSyntaxLanguage, keyChar);
+                                if (mAutocompleteRequest_CSS != null) mAutocompleteRequest_CSS(mSyntaxLanguage, keyChar);
                             }
                             else
                             {
                                 if (SelectionStart > 0 && mAutocompleteStyleActivationChars.Contains(this.Text[SelectionStart - 1]))
                                 {
-                                    if (aw != null) aw(mSyntaxLanguage, keyChar);
+                                    if (mAutocompleteRequest_CSS != null) mAutocompleteRequest_CSS(mSyntaxLanguage, keyChar);
                                 }
                             }
                         }
@@ -468,7 +468,7 @@ namespace FENRORIX.WinForms.WebEditors.Controls
                 {
                     // Ruby mark-up
                     if (mAutocompleteRubyActivationChars.Contains(keyChar) && IsCursorIn_betweenDoubleQoutes == false && IsCursorIn_betweenSingleQoutes == false && IsCursorIn_Comment == false)
-                        if (ay != null) ay(mSyntaxLanguage, keyChar);
+                        if (mAutocompleteRequest_Ruby != null) mAutocompleteRequest_Ruby(mSyntaxLanguage, keyChar);
                 }
                 else if (IsCursorIn_HTMLTagInlineStyle == true)
                 {
@@ -477,13 +477,13 @@ namespace FENRORIX.WinForms.WebEditors.Controls
                     {
                         if (mAutocompleteStyleActivationChars.Contains(keyChar))
                         {
-                            if (av != null) av(mSyntaxLanguage, keyChar);
+                            if (mAutocompleteRequest_InlineStyle != null) mAutocompleteRequest_InlineStyle(mSyntaxLanguage, keyChar);
                         }
                         else
                         {
                             if (SelectionStart > 0 && mAutocompleteStyleActivationChars.Contains(this.Text[SelectionStart - 1]))
                             {
-                                if (av != null) av(mSyntaxLanguage, keyChar);
+                                if (mAutocompleteRequest_InlineStyle != null) mAutocompleteRequest_InlineStyle(mSyntaxLanguage, keyChar);
                             }
                         }
                     }
@@ -498,13 +498,13 @@ namespace FENRORIX.WinForms.WebEditors.Controls
                         {
                             if (mAutocompleteHTMLActivationChars.Contains(keyChar))
                             {
-                                if (at != null) at(mSyntaxLanguage, keyChar);
+                                if (mAutocompleteRequest_HTML != null) mAutocompleteRequest_HTML(mSyntaxLanguage, keyChar);
                             }
                             else
                             {
                                 if (SelectionStart > 0 && mAutocompleteHTMLActivationChars.Contains(this.Text[SelectionStart - 1]))
                                 {
-                                    if (at != null) at(mSyntaxLanguage, keyChar);
+                                    if (mAutocompleteRequest_HTML != null) mAutocompleteRequest_HTML(mSyntaxLanguage, keyChar);
                                 }
                             }
                         }
@@ -513,7 +513,7 @@ namespace FENRORIX.WinForms.WebEditors.Controls
                     {
                         // HTML mark-up
                         if (IsCursorIn_betweenDoubleQoutes == false && IsCursorIn_betweenSingleQoutes == false && IsCursorIn_Comment == false)
-                            if (at != null) at(mSyntaxLanguage, keyChar);
+                            if (mAutocompleteRequest_HTML != null) mAutocompleteRequest_HTML(mSyntaxLanguage, keyChar);
                     }
                 }
             }
@@ -747,7 +747,7 @@ namespace FENRORIX.WinForms.WebEditors.Controls
 
                 string MessageOutput = "IsCursorIn:";
 
-                if (bb != null) bb(MessageOutput);
+                if (mControlMessageRecieved != null) mControlMessageRecieved(MessageOutput);
 
                 if (TextLength > 0)
                 {
