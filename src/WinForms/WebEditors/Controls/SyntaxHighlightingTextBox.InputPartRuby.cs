@@ -41,12 +41,12 @@ namespace FENRORIX.WinForms.WebEditors.Controls
             string descToken = null;
             int iTempLength = 0;
             int stringindex = 0;
-            bool isstuff1 = false;
-            bool isstuff2 = false;
-            bool isstuff3 = false;
-            bool isstuff4 = false;
-            bool isstuff5 = false;
-            bool isstuff6 = false;
+            bool blnCurrentCharIsSeperator = false;
+            bool blnCurrentCharIsUnknownSeperator = false;
+            bool blnHereDoc_StartFound = false;
+            bool blnHereDoc_InSingleQuotes = false;
+            bool blnPercentQ_StartFound = false;
+            bool blnEmbeddedDoc_StartFound = false;
             string destoken = null;
             string[] currentTokens = null;
             for (int lineindex = 0; lineindex < lines.Count; lineindex++)
@@ -67,10 +67,10 @@ namespace FENRORIX.WinForms.WebEditors.Controls
                 bAllowSyntaxColorReset = true;
                 bAllowRecursion = false;
                 descToken = null;
-                isstuff3 = false;
-                isstuff4 = false;
-                isstuff5 = false;
-                isstuff6 = false;
+                blnHereDoc_StartFound = false;
+                blnHereDoc_InSingleQuotes = false;
+                blnPercentQ_StartFound = false;
+                blnEmbeddedDoc_StartFound = false;
                 iTempLength = destoken.Length;
                 stringindex = iTempLength - destoken.Length;
                 for (int i = 0; i < destoken.Length; )
@@ -80,18 +80,18 @@ namespace FENRORIX.WinForms.WebEditors.Controls
                         break;
                     }
                     chr = destoken[i];
-                    isstuff1 = false;
-                    isstuff2 = false;
+                    blnCurrentCharIsSeperator = false;
+                    blnCurrentCharIsUnknownSeperator = false;
                     if (mSeperators_Ruby.Contains(chr))
                     {
-                        isstuff1 = true;
+                        blnCurrentCharIsSeperator = true;
                         if (chr == '<')
                         {
                             if ((destoken.Length) > (i + 2))
                             {
                                 if (destoken[i + 1] == '<')
                                 {
-                                    isstuff3 = true;
+                                    blnHereDoc_StartFound = true;
                                 }
                             }
                         }
@@ -101,7 +101,7 @@ namespace FENRORIX.WinForms.WebEditors.Controls
                             {
                                 if (destoken[i + 1] == 'q' || destoken[i + 1] == 'Q')
                                 {
-                                    isstuff5 = true;
+                                    blnPercentQ_StartFound = true;
                                 }
                             }
                         }
@@ -111,43 +111,43 @@ namespace FENRORIX.WinForms.WebEditors.Controls
                             {
                                 if (destoken[i + 1] == 'b' && destoken.Substring(i, 6) == "=begin")
                                 {
-                                    isstuff6 = true;
+                                    blnEmbeddedDoc_StartFound = true;
                                 }
                             }
                         }
                     }
                     else mInputSyntaxRecoloringCurrentSelectionColorValue = mSyntaxColors.Ruby_DefaultText_Color;
 
-                    if (isstuff3)
+                    if (blnHereDoc_StartFound)
                     {
                         if ((destoken.Length) > (i + 3))
                         {
                             if (destoken[i + 1] == '<' && destoken[i + 2] != ' ')
                             {
-                                int fooAlt = destoken.IndexOf(" ", i + 2);
-                                if (fooAlt == -1) fooAlt = destoken.Length;
-                                if ((fooAlt - (i + 2)) > 0)
+                                int intHereDocTerminatorEnd = destoken.IndexOf(" ", i + 2);
+                                if (intHereDocTerminatorEnd == -1) intHereDocTerminatorEnd = destoken.Length;
+                                if ((intHereDocTerminatorEnd - (i + 2)) > 0)
                                 {
-                                    string foo = destoken.Substring(i + 2, (fooAlt - (i + 2))).TrimStart(new char[1] {
+                                    string strHereDocTerminator = destoken.Substring(i + 2, (intHereDocTerminatorEnd - (i + 2))).TrimStart(new char[1] {
 										'-'
 									});
-                                    if (foo != null && foo.Length > 0 && foo.StartsWith("'"))
+                                    if (strHereDocTerminator != null && strHereDocTerminator.Length > 0 && strHereDocTerminator.StartsWith("'"))
                                     {
-                                        isstuff4 = true;
-                                        if (foo.Length > 1 && foo.IndexOf("'", 1) != -1)
+                                        blnHereDoc_InSingleQuotes = true;
+                                        if (strHereDocTerminator.Length > 1 && strHereDocTerminator.IndexOf("'", 1) != -1)
                                         {
-                                            foo = foo.Remove(0, 1);
-                                            int bas = foo.IndexOf("'");
-                                            foo = foo.Remove(bas, 1);
+                                            strHereDocTerminator = strHereDocTerminator.Remove(0, 1);
+                                            int intClosingQuote = strHereDocTerminator.IndexOf("'");
+                                            strHereDocTerminator = strHereDocTerminator.Remove(intClosingQuote, 1);
                                         }
                                     }
-                                    else if (foo != null && foo.Length > 1 && foo.StartsWith("\"") && foo.IndexOf("\"", 1) != -1)
+                                    else if (strHereDocTerminator != null && strHereDocTerminator.Length > 1 && strHereDocTerminator.StartsWith("\"") && strHereDocTerminator.IndexOf("\"", 1) != -1)
                                     {
-                                        foo = foo.Remove(0, 1);
-                                        int bas = foo.IndexOf("\"");
-                                        foo = foo.Remove(bas, 1);
+                                        strHereDocTerminator = strHereDocTerminator.Remove(0, 1);
+                                        int intClosingQuote = strHereDocTerminator.IndexOf("\"");
+                                        strHereDocTerminator = strHereDocTerminator.Remove(intClosingQuote, 1);
                                     }
-                                    if (foo != null && foo.Length > 0)
+                                    if (strHereDocTerminator != null && strHereDocTerminator.Length > 0)
                                     {
                                         mInputSyntaxRecoloringCurrentSelectionColorValue = mSyntaxColors.Ruby_StringValue_Color;
                                         do
@@ -157,7 +157,7 @@ namespace FENRORIX.WinForms.WebEditors.Controls
                                                 stringindex = iTempLength - destoken.Length;
                                                 if (intCursorPositionOnCurrentLineRecoded > i + stringindex)
                                                 {
-                                                    if (isstuff4)
+                                                    if (blnHereDoc_InSingleQuotes)
                                                     {
                                                         IsCursorIn_betweenSingleQoutes = true;
                                                     }
@@ -167,7 +167,7 @@ namespace FENRORIX.WinForms.WebEditors.Controls
                                                     }
                                                     IsCursorIn_betweenHeredoc = true;
 
-                                                    CursorIsIn_Tokens.Add(new HighlightDescriptor("<<", foo, mSyntaxColors.Ruby_StringValue_Color, this.Font, DescriptorType.ToCloseToken, DescriptorRecognition.StartsWith, false));
+                                                    CursorIsIn_Tokens.Add(new HighlightDescriptor("<<", strHereDocTerminator, mSyntaxColors.Ruby_StringValue_Color, this.Font, DescriptorType.ToCloseToken, DescriptorRecognition.StartsWith, false));
                                                 }
                                                 if (i + stringindex < intCursorPositionOnCurrentLineRecoded + 1)
                                                 {
@@ -189,13 +189,13 @@ namespace FENRORIX.WinForms.WebEditors.Controls
                                                 xLenght = 0;
                                             }
                                         }
-                                        while (destoken.TrimStart(new char[0]) != foo && lineindex < lines.Count);
+                                        while (destoken.TrimStart(new char[0]) != strHereDocTerminator && lineindex < lines.Count);
                                         if (lineindex < lines.Count)
                                         {
                                             i = destoken.Length;
                                             if (intCursorLine == lineindex)
                                             {
-                                                if (isstuff4)
+                                                if (blnHereDoc_InSingleQuotes)
                                                 {
                                                     IsCursorIn_betweenSingleQoutes = true;
                                                 }
@@ -205,7 +205,7 @@ namespace FENRORIX.WinForms.WebEditors.Controls
                                                 }
                                                 IsCursorIn_betweenHeredoc = true;
 
-                                                CursorIsIn_Tokens.Add(new HighlightDescriptor("<<", foo, mSyntaxColors.Ruby_StringValue_Color, this.Font, DescriptorType.ToCloseToken, DescriptorRecognition.StartsWith, false));
+                                                CursorIsIn_Tokens.Add(new HighlightDescriptor("<<", strHereDocTerminator, mSyntaxColors.Ruby_StringValue_Color, this.Font, DescriptorType.ToCloseToken, DescriptorRecognition.StartsWith, false));
                                                 mbInputSyntaxRecoloringReachedCursorPosition = true;
                                             }
 
@@ -216,9 +216,9 @@ namespace FENRORIX.WinForms.WebEditors.Controls
                                 }
                             }
                         }
-                        isstuff3 = false;
+                        blnHereDoc_StartFound = false;
                     }
-                    else if (isstuff5)
+                    else if (blnPercentQ_StartFound)
                     {
                         if ((destoken.Length) > (i + 2))
                         {
@@ -333,9 +333,9 @@ namespace FENRORIX.WinForms.WebEditors.Controls
                                 continue;
                             }
                         }
-                        isstuff5 = false;
+                        blnPercentQ_StartFound = false;
                     }
-                    else if (isstuff6)
+                    else if (blnEmbeddedDoc_StartFound)
                     {
                         if (destoken.Length >= 6)
                         {
@@ -394,10 +394,10 @@ namespace FENRORIX.WinForms.WebEditors.Controls
                                 continue;
                             }
                         }
-                        isstuff3 = false;
+                        blnHereDoc_StartFound = false;
                     }
 
-                    if (!isstuff2 && isstuff1)
+                    if (!blnCurrentCharIsUnknownSeperator && blnCurrentCharIsSeperator)
                     {
                         if (intCursorLine == lineindex)
                         {
@@ -412,7 +412,7 @@ namespace FENRORIX.WinForms.WebEditors.Controls
                     }
                     else
                     {
-                        if (isstuff2) tmpToken = chr.ToString();
+                        if (blnCurrentCharIsUnknownSeperator) tmpToken = chr.ToString();
                         else tmpToken = currentTokens[iCurrentTokenIndex++];
                         bAllowSyntaxColorReset = true;
                         bAllowRecursion = false;
@@ -421,7 +421,7 @@ namespace FENRORIX.WinForms.WebEditors.Controls
                         {
                             descToken = desc.Token;
                             bAllowRecursion = false;
-                            if (isstuff3)
+                            if (blnHereDoc_StartFound)
                             {
                                 bAllowRecursion = true;
                             }
