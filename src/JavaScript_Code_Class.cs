@@ -27,65 +27,63 @@ namespace FENRORIX
         /// <returns>Was the if statement with a word entered.</returns>
         public static bool _CheckAndshowJS_Autocomplete(string strBeforeText, bool isNextChar, ref ListView listView_Autocomplete, TreeView treeView_JavaScript, bool _PRO)
         {
-            bool flag = false;
+            bool blnAutocompleteFilled = false;
             listView_Autocomplete.Items.Clear();
-            int num = 0;
-            string[] array = new string[10];
-            string text = "";
+            int intObjectsCount = 0;
+            string[] strObjects = new string[10];
+            string strNextChar = "";
             if (isNextChar == true)
             {
                 //word character was entered - application is looking for specific word objects (eg 'fgh' is entered in 'asdfvg.fghh')
-                text = strBeforeText[strBeforeText.Length - 1].ToString();
+                strNextChar = strBeforeText[strBeforeText.Length - 1].ToString();
                 strBeforeText = strBeforeText.Remove(strBeforeText.Length - 2);
             }
-            int num2 = 0;
-            int num3 = 0;
-            int num4 = 0;
+            int intLastDot = 0;
+            int intSeparatorBeforeWord = 0;
+            int intDot = 0;
             int length = strBeforeText.Length;
             try
             {
 
-                array.Initialize();
-                int num5 = -1;
-                num3 = num5;
-                num3 = strBeforeText.LastIndexOfAny(new char[] { ' ', '\t', '\n', '(', ')', '{', '}', ';' });
-                if (num3 != -1)
+                strObjects.Initialize();
+                intSeparatorBeforeWord = strBeforeText.LastIndexOfAny(new char[] { ' ', '\t', '\n', '(', ')', '{', '}', ';' });
+                if (intSeparatorBeforeWord != -1)
                 {
-                    num4 = num3;
-                    num2 = num3;
-                    num4 = strBeforeText.IndexOf('.', num4, length - num4);
-                    string result = strBeforeText.Substring(num3, length - num3);
-                    if (num4 != -1)
+                    intDot = intSeparatorBeforeWord;
+                    intLastDot = intSeparatorBeforeWord;
+                    intDot = strBeforeText.IndexOf('.', intDot, length - intDot);
+                    string result = strBeforeText.Substring(intSeparatorBeforeWord, length - intSeparatorBeforeWord);
+                    if (intDot != -1)
                     {
-                        num = 1;
-                        while (num4 != -1)
+                        intObjectsCount = 1;
+                        while (intDot != -1)
                         {
-                            if (strBeforeText.Length >= num4 + 2 && strBeforeText.Substring(num4, 2) != "..")
+                            if (strBeforeText.Length >= intDot + 2 && strBeforeText.Substring(intDot, 2) != "..")
                             {
-                                if (num >= 10)
+                                if (intObjectsCount >= 10)
                                 {
                                     return false;
                                 }
-                                array[num - 1] = strBeforeText.Substring(num2 + 1, num4 - num2 - 1);
-                                num2 = num4;
-                                if (array[num - 1].IndexOf("(") != -1 && array[num - 1].IndexOf(")") == -1)
+                                strObjects[intObjectsCount - 1] = strBeforeText.Substring(intLastDot + 1, intDot - intLastDot - 1);
+                                intLastDot = intDot;
+                                if (strObjects[intObjectsCount - 1].IndexOf("(") != -1 && strObjects[intObjectsCount - 1].IndexOf(")") == -1)
                                 {
-                                    num4 = strBeforeText.IndexOf(").", num4, length - num4 - 1);
+                                    intDot = strBeforeText.IndexOf(").", intDot, length - intDot - 1);
                                 }
                                 else
                                 {
-                                    num4 = strBeforeText.IndexOf('.', num4 + 1, length - num4 - 1);
+                                    intDot = strBeforeText.IndexOf('.', intDot + 1, length - intDot - 1);
                                 }
-                                num++;
+                                intObjectsCount++;
                             }
                             else
                             {
                                 return false;
                             }
                         }
-                        if (strBeforeText.Substring(num2, 2) != "..")
+                        if (strBeforeText.Substring(intLastDot, 2) != "..")
                         {
-                            array[num - 1] = strBeforeText.Substring(num2 + 1, length - num2 - 1);
+                            strObjects[intObjectsCount - 1] = strBeforeText.Substring(intLastDot + 1, length - intLastDot - 1);
                         }
                         else
                         {
@@ -94,32 +92,32 @@ namespace FENRORIX
                     }
                     else
                     {
-                        array[num] = strBeforeText.Substring(num3 + 1, length - num3 - 1);
-                        num = 1;
+                        strObjects[intObjectsCount] = strBeforeText.Substring(intSeparatorBeforeWord + 1, length - intSeparatorBeforeWord - 1);
+                        intObjectsCount = 1;
                     }
-                    if (num > 0)
+                    if (intObjectsCount > 0)
                     {
-                        if (array[0] == "window" || array[0] == "self" || array[0] == "top" || array[0] == "parent")
+                        if (strObjects[0] == "window" || strObjects[0] == "self" || strObjects[0] == "top" || strObjects[0] == "parent")
                         {
-                            array[0] = "window";
+                            strObjects[0] = "window";
                         }
-                        else if (array[0] == "document" || array[0] == "navigator" || array[0] == "location" || array[0] == "history")
+                        else if (strObjects[0] == "document" || strObjects[0] == "navigator" || strObjects[0] == "location" || strObjects[0] == "history")
                         {
-                            for (int i = num; i > 0; i--)
+                            for (int i = intObjectsCount; i > 0; i--)
                             {
-                                array[i] = array[i - 1];
+                                strObjects[i] = strObjects[i - 1];
                             }
-                            array[0] = "window";
-                            num++;
+                            strObjects[0] = "window";
+                            intObjectsCount++;
                         }
                     }
-                    if (num == 1)
+                    if (intObjectsCount == 1)
                     {
-                        if (array[0] == "window")
+                        if (strObjects[0] == "window")
                         {
                             foreach (TreeNode treeNode in treeView_JavaScript.Nodes.Find("window", true)[0].Nodes)
                             {
-                                if (!isNextChar || treeNode.Text.StartsWith(text))
+                                if (!isNextChar || treeNode.Text.StartsWith(strNextChar))
                                 {
                                     if (treeNode.ImageIndex != -1)
                                         listView_Autocomplete.Items.Add(treeNode.Text, treeNode.ImageIndex);
@@ -127,15 +125,15 @@ namespace FENRORIX
                                         listView_Autocomplete.Items.Add(treeNode.Text, 2);
                                 }
                             }
-                            flag = true;
+                            blnAutocompleteFilled = true;
                         }
-                        else if (array[0] == "String")
+                        else if (strObjects[0] == "String")
                         {
                             foreach (TreeNode treeNode2 in treeView_JavaScript.Nodes.Find("String", true)[0].Nodes)
                             {
                                 if (treeNode2.Tag.ToString().StartsWith("String."))
                                 {
-                                    if (!isNextChar || treeNode2.Text.StartsWith(text))
+                                    if (!isNextChar || treeNode2.Text.StartsWith(strNextChar))
                                     {
                                         if (treeNode2.ImageIndex != -1)
                                             listView_Autocomplete.Items.Add(treeNode2.Text, treeNode2.ImageIndex);
@@ -144,13 +142,13 @@ namespace FENRORIX
                                     }
                                 }
                             }
-                            flag = true;
+                            blnAutocompleteFilled = true;
                         }
-                        else if (array[0] == "Math")
+                        else if (strObjects[0] == "Math")
                         {
                             foreach (TreeNode treeNode3 in treeView_JavaScript.Nodes.Find("Math", true)[0].Nodes)
                             {
-                                if (!isNextChar || treeNode3.Text.StartsWith(text))
+                                if (!isNextChar || treeNode3.Text.StartsWith(strNextChar))
                                 {
                                     if (treeNode3.ImageIndex != -1)
                                         listView_Autocomplete.Items.Add(treeNode3.Text, treeNode3.ImageIndex);
@@ -158,15 +156,15 @@ namespace FENRORIX
                                         listView_Autocomplete.Items.Add(treeNode3.Text, 2);
                                 }
                             }
-                            flag = true;
+                            blnAutocompleteFilled = true;
                         }
-                        else if (array[0] == "Number")
+                        else if (strObjects[0] == "Number")
                         {
                             foreach (TreeNode treeNode4 in treeView_JavaScript.Nodes.Find("Number", true)[0].Nodes)
                             {
                                 if (treeNode4.Tag.ToString().StartsWith("Number."))
                                 {
-                                    if (!isNextChar || treeNode4.Text.StartsWith(text))
+                                    if (!isNextChar || treeNode4.Text.StartsWith(strNextChar))
                                     {
                                         if (treeNode4.ImageIndex != -1)
                                             listView_Autocomplete.Items.Add(treeNode4.Text, treeNode4.ImageIndex);
@@ -175,15 +173,15 @@ namespace FENRORIX
                                     }
                                 }
                             }
-                            flag = true;
+                            blnAutocompleteFilled = true;
                         }
-                        else if (array[0] == "Event")
+                        else if (strObjects[0] == "Event")
                         {
                             foreach (TreeNode treeNode5 in treeView_JavaScript.Nodes.Find("Event", true)[0].Nodes)
                             {
                                 if (treeNode5.Tag.ToString().StartsWith("Event."))
                                 {
-                                    if (!isNextChar || treeNode5.Text.StartsWith(text))
+                                    if (!isNextChar || treeNode5.Text.StartsWith(strNextChar))
                                     {
                                         if (treeNode5.ImageIndex != -1)
                                             listView_Autocomplete.Items.Add(treeNode5.Text, treeNode5.ImageIndex);
@@ -192,24 +190,24 @@ namespace FENRORIX
                                     }
                                 }
                             }
-                            flag = true;
+                            blnAutocompleteFilled = true;
                         }
                         else
                         {
-                            string text2 = " ";
+                            string strVariableClass = " ";
 
                             if (_PRO)
-                            { text2 = _Get_JS_dynamicVariableClass_Autocomplete(strBeforeText, array[0]); }
+                            { strVariableClass = _Get_JS_dynamicVariableClass_Autocomplete(strBeforeText, strObjects[0]); }
 
-                            if (text2 != " ")
+                            if (strVariableClass != " ")
                             {
-                                if (text2 == "String")
+                                if (strVariableClass == "String")
                                 {
                                     foreach (TreeNode treeNode6 in treeView_JavaScript.Nodes.Find("String", true)[0].Nodes)
                                     {
                                         if (!treeNode6.Tag.ToString().StartsWith("String."))
                                         {
-                                            if (!isNextChar || treeNode6.Text.StartsWith(text))
+                                            if (!isNextChar || treeNode6.Text.StartsWith(strNextChar))
                                             {
                                                 if (treeNode6.ImageIndex != -1)
                                                     listView_Autocomplete.Items.Add(treeNode6.Text, treeNode6.ImageIndex);
@@ -218,15 +216,15 @@ namespace FENRORIX
                                             }
                                         }
                                     }
-                                    flag = true;
+                                    blnAutocompleteFilled = true;
                                 }
-                                else if (text2 == "Array")
+                                else if (strVariableClass == "Array")
                                 {
                                     foreach (TreeNode treeNode7 in treeView_JavaScript.Nodes.Find("Array", true)[0].Nodes)
                                     {
                                         if (!treeNode7.Tag.ToString().StartsWith("Array."))
                                         {
-                                            if (!isNextChar || treeNode7.Text.StartsWith(text))
+                                            if (!isNextChar || treeNode7.Text.StartsWith(strNextChar))
                                             {
                                                 if (treeNode7.ImageIndex != -1)
                                                     listView_Autocomplete.Items.Add(treeNode7.Text, treeNode7.ImageIndex);
@@ -235,15 +233,15 @@ namespace FENRORIX
                                             }
                                         }
                                     }
-                                    flag = true;
+                                    blnAutocompleteFilled = true;
                                 }
-                                else if (text2 == "Date")
+                                else if (strVariableClass == "Date")
                                 {
                                     foreach (TreeNode treeNode8 in treeView_JavaScript.Nodes.Find("Date", true)[0].Nodes)
                                     {
                                         if (!treeNode8.Tag.ToString().StartsWith("Date."))
                                         {
-                                            if (!isNextChar || treeNode8.Text.StartsWith(text))
+                                            if (!isNextChar || treeNode8.Text.StartsWith(strNextChar))
                                             {
                                                 if (treeNode8.ImageIndex != -1)
                                                     listView_Autocomplete.Items.Add(treeNode8.Text, treeNode8.ImageIndex);
@@ -252,15 +250,15 @@ namespace FENRORIX
                                             }
                                         }
                                     }
-                                    flag = true;
+                                    blnAutocompleteFilled = true;
                                 }
-                                else if (text2 == "Image")
+                                else if (strVariableClass == "Image")
                                 {
                                     foreach (TreeNode treeNode9 in treeView_JavaScript.Nodes.Find("Image", true)[0].Nodes)
                                     {
                                         if (!treeNode9.Tag.ToString().StartsWith("Image."))
                                         {
-                                            if (!isNextChar || treeNode9.Text.StartsWith(text))
+                                            if (!isNextChar || treeNode9.Text.StartsWith(strNextChar))
                                             {
                                                 if (treeNode9.ImageIndex != -1)
                                                     listView_Autocomplete.Items.Add(treeNode9.Text, treeNode9.ImageIndex);
@@ -269,15 +267,15 @@ namespace FENRORIX
                                             }
                                         }
                                     }
-                                    flag = true;
+                                    blnAutocompleteFilled = true;
                                 }
-                                else if (text2 == "Event")
+                                else if (strVariableClass == "Event")
                                 {
                                     foreach (TreeNode treeNode10 in treeView_JavaScript.Nodes.Find("Event", true)[0].Nodes)
                                     {
                                         if (!treeNode10.Tag.ToString().StartsWith("Event."))
                                         {
-                                            if (!isNextChar || treeNode10.Text.StartsWith(text))
+                                            if (!isNextChar || treeNode10.Text.StartsWith(strNextChar))
                                             {
                                                 if (treeNode10.ImageIndex != -1)
                                                     listView_Autocomplete.Items.Add(treeNode10.Text, treeNode10.ImageIndex);
@@ -286,15 +284,15 @@ namespace FENRORIX
                                             }
                                         }
                                     }
-                                    flag = true;
+                                    blnAutocompleteFilled = true;
                                 }
-                                else if (text2 == "RegExp")
+                                else if (strVariableClass == "RegExp")
                                 {
                                     foreach (TreeNode treeNode11 in treeView_JavaScript.Nodes.Find("RegExp", true)[0].Nodes)
                                     {
                                         if (!treeNode11.Tag.ToString().StartsWith("RegExp."))
                                         {
-                                            if (!isNextChar || treeNode11.Text.StartsWith(text))
+                                            if (!isNextChar || treeNode11.Text.StartsWith(strNextChar))
                                             {
                                                 if (treeNode11.ImageIndex != -1)
                                                     listView_Autocomplete.Items.Add(treeNode11.Text, treeNode11.ImageIndex);
@@ -303,15 +301,15 @@ namespace FENRORIX
                                             }
                                         }
                                     }
-                                    flag = true;
+                                    blnAutocompleteFilled = true;
                                 }
-                                else if (text2 == "TreeWalker")
+                                else if (strVariableClass == "TreeWalker")
                                 {
                                     foreach (TreeNode treeNode12 in treeView_JavaScript.Nodes.Find("TreeWalker", true)[0].Nodes)
                                     {
                                         if (!treeNode12.Tag.ToString().StartsWith("TreeWalker."))
                                         {
-                                            if (!isNextChar || treeNode12.Text.StartsWith(text))
+                                            if (!isNextChar || treeNode12.Text.StartsWith(strNextChar))
                                             {
                                                 if (treeNode12.ImageIndex != -1)
                                                     listView_Autocomplete.Items.Add(treeNode12.Text, treeNode12.ImageIndex);
@@ -320,20 +318,20 @@ namespace FENRORIX
                                             }
                                         }
                                     }
-                                    flag = true;
+                                    blnAutocompleteFilled = true;
                                 }
                             }
                         }
                     }
-                    else if (num == 2)
+                    else if (intObjectsCount == 2)
                     {
-                        if (array[0] == "window")
+                        if (strObjects[0] == "window")
                         {
-                            if (array[1] == "document")
+                            if (strObjects[1] == "document")
                             {
                                 foreach (TreeNode treeNode13 in treeView_JavaScript.Nodes.Find("document", true)[0].Nodes)
                                 {
-                                    if (!isNextChar || treeNode13.Text.StartsWith(text))
+                                    if (!isNextChar || treeNode13.Text.StartsWith(strNextChar))
                                     {
                                         if (treeNode13.ImageIndex != -1)
                                             listView_Autocomplete.Items.Add(treeNode13.Text, treeNode13.ImageIndex);
@@ -341,13 +339,13 @@ namespace FENRORIX
                                             listView_Autocomplete.Items.Add(treeNode13.Text, 2);
                                     }
                                 }
-                                flag = true;
+                                blnAutocompleteFilled = true;
                             }
-                            else if (array[1] == "navigator")
+                            else if (strObjects[1] == "navigator")
                             {
                                 foreach (TreeNode treeNode14 in treeView_JavaScript.Nodes.Find("navigator", true)[0].Nodes)
                                 {
-                                    if (!isNextChar || treeNode14.Text.StartsWith(text))
+                                    if (!isNextChar || treeNode14.Text.StartsWith(strNextChar))
                                     {
                                         if (treeNode14.ImageIndex != -1)
                                             listView_Autocomplete.Items.Add(treeNode14.Text, treeNode14.ImageIndex);
@@ -355,13 +353,13 @@ namespace FENRORIX
                                             listView_Autocomplete.Items.Add(treeNode14.Text, 2);
                                     }
                                 }
-                                flag = true;
+                                blnAutocompleteFilled = true;
                             }
-                            else if (array[1] == "location")
+                            else if (strObjects[1] == "location")
                             {
                                 foreach (TreeNode treeNode15 in treeView_JavaScript.Nodes.Find("location", true)[0].Nodes)
                                 {
-                                    if (!isNextChar || treeNode15.Text.StartsWith(text))
+                                    if (!isNextChar || treeNode15.Text.StartsWith(strNextChar))
                                     {
                                         if (treeNode15.ImageIndex != -1)
                                             listView_Autocomplete.Items.Add(treeNode15.Text, treeNode15.ImageIndex);
@@ -369,13 +367,13 @@ namespace FENRORIX
                                             listView_Autocomplete.Items.Add(treeNode15.Text, 2);
                                     }
                                 }
-                                flag = true;
+                                blnAutocompleteFilled = true;
                             }
-                            else if (array[1] == "history")
+                            else if (strObjects[1] == "history")
                             {
                                 foreach (TreeNode treeNode16 in treeView_JavaScript.Nodes.Find("history", true)[0].Nodes)
                                 {
-                                    if (!isNextChar || treeNode16.Text.StartsWith(text))
+                                    if (!isNextChar || treeNode16.Text.StartsWith(strNextChar))
                                     {
                                         if (treeNode16.ImageIndex != -1)
                                             listView_Autocomplete.Items.Add(treeNode16.Text, treeNode16.ImageIndex);
@@ -383,13 +381,13 @@ namespace FENRORIX
                                             listView_Autocomplete.Items.Add(treeNode16.Text, 2);
                                     }
                                 }
-                                flag = true;
+                                blnAutocompleteFilled = true;
                             }
-                            else if (array[1] == "screen")
+                            else if (strObjects[1] == "screen")
                             {
                                 foreach (TreeNode treeNode17 in treeView_JavaScript.Nodes.Find("screen", true)[0].Nodes)
                                 {
-                                    if (!isNextChar || treeNode17.Text.StartsWith(text))
+                                    if (!isNextChar || treeNode17.Text.StartsWith(strNextChar))
                                     {
                                         if (treeNode17.ImageIndex != -1)
                                             listView_Autocomplete.Items.Add(treeNode17.Text, treeNode17.ImageIndex);
@@ -397,15 +395,15 @@ namespace FENRORIX
                                             listView_Autocomplete.Items.Add(treeNode17.Text, 2);
                                     }
                                 }
-                                flag = true;
+                                blnAutocompleteFilled = true;
                             }
-                            else if (array[1].EndsWith("]"))
+                            else if (strObjects[1].EndsWith("]"))
                             {
-                                if (array[1].StartsWith("frames["))
+                                if (strObjects[1].StartsWith("frames["))
                                 {
                                     foreach (TreeNode treeNode18 in treeView_JavaScript.Nodes.Find("frame", true)[0].Nodes)
                                     {
-                                        if (!isNextChar || treeNode18.Text.StartsWith(text))
+                                        if (!isNextChar || treeNode18.Text.StartsWith(strNextChar))
                                         {
                                             if (treeNode18.ImageIndex != -1)
                                                 listView_Autocomplete.Items.Add(treeNode18.Text, treeNode18.ImageIndex);
@@ -413,22 +411,22 @@ namespace FENRORIX
                                                 listView_Autocomplete.Items.Add(treeNode18.Text, 2);
                                         }
                                     }
-                                    flag = true;
+                                    blnAutocompleteFilled = true;
                                 }
                             }
                         }
                     }
-                    else if (num == 3)
+                    else if (intObjectsCount == 3)
                     {
-                        if (array[0] == "window")
+                        if (strObjects[0] == "window")
                         {
-                            if (array[1] == "document")
+                            if (strObjects[1] == "document")
                             {
-                                if (array[2] == "body")
+                                if (strObjects[2] == "body")
                                 {
                                     foreach (TreeNode treeNode19 in treeView_JavaScript.Nodes.Find("Body", true)[0].Nodes)
                                     {
-                                        if (!isNextChar || treeNode19.Text.StartsWith(text))
+                                        if (!isNextChar || treeNode19.Text.StartsWith(strNextChar))
                                         {
                                             if (treeNode19.ImageIndex != -1)
                                                 listView_Autocomplete.Items.Add(treeNode19.Text, treeNode19.ImageIndex);
@@ -436,15 +434,15 @@ namespace FENRORIX
                                                 listView_Autocomplete.Items.Add(treeNode19.Text, 2);
                                         }
                                     }
-                                    flag = true;
+                                    blnAutocompleteFilled = true;
                                 }
-                                else if (array[2].EndsWith("]"))
+                                else if (strObjects[2].EndsWith("]"))
                                 {
-                                    if (array[2].StartsWith("frames["))
+                                    if (strObjects[2].StartsWith("frames["))
                                     {
                                         foreach (TreeNode treeNode20 in treeView_JavaScript.Nodes.Find("frame", true)[0].Nodes)
                                         {
-                                            if (!isNextChar || treeNode20.Text.StartsWith(text))
+                                            if (!isNextChar || treeNode20.Text.StartsWith(strNextChar))
                                             {
                                                 if (treeNode20.ImageIndex != -1)
                                                     listView_Autocomplete.Items.Add(treeNode20.Text, treeNode20.ImageIndex);
@@ -452,13 +450,13 @@ namespace FENRORIX
                                                     listView_Autocomplete.Items.Add(treeNode20.Text, 2);
                                             }
                                         }
-                                        flag = true;
+                                        blnAutocompleteFilled = true;
                                     }
-                                    else if (array[2].StartsWith("forms["))
+                                    else if (strObjects[2].StartsWith("forms["))
                                     {
                                         foreach (TreeNode treeNode21 in treeView_JavaScript.Nodes.Find("Form", true)[0].Nodes)
                                         {
-                                            if (!isNextChar || treeNode21.Text.StartsWith(text))
+                                            if (!isNextChar || treeNode21.Text.StartsWith(strNextChar))
                                             {
                                                 if (treeNode21.ImageIndex != -1)
                                                     listView_Autocomplete.Items.Add(treeNode21.Text, treeNode21.ImageIndex);
@@ -466,13 +464,13 @@ namespace FENRORIX
                                                     listView_Autocomplete.Items.Add(treeNode21.Text, 2);
                                             }
                                         }
-                                        flag = true;
+                                        blnAutocompleteFilled = true;
                                     }
-                                    else if (array[2].StartsWith("images["))
+                                    else if (strObjects[2].StartsWith("images["))
                                     {
                                         foreach (TreeNode treeNode22 in treeView_JavaScript.Nodes.Find("Image", true)[0].Nodes)
                                         {
-                                            if (!isNextChar || treeNode22.Text.StartsWith(text))
+                                            if (!isNextChar || treeNode22.Text.StartsWith(strNextChar))
                                             {
                                                 if (treeNode22.ImageIndex != -1)
                                                     listView_Autocomplete.Items.Add(treeNode22.Text, treeNode22.ImageIndex);
@@ -480,13 +478,13 @@ namespace FENRORIX
                                                     listView_Autocomplete.Items.Add(treeNode22.Text, 2);
                                             }
                                         }
-                                        flag = true;
+                                        blnAutocompleteFilled = true;
                                     }
-                                    else if (array[2].StartsWith("links["))
+                                    else if (strObjects[2].StartsWith("links["))
                                     {
                                         foreach (TreeNode treeNode23 in treeView_JavaScript.Nodes.Find("Link", true)[0].Nodes)
                                         {
-                                            if (!isNextChar || treeNode23.Text.StartsWith(text))
+                                            if (!isNextChar || treeNode23.Text.StartsWith(strNextChar))
                                             {
                                                 if (treeNode23.ImageIndex != -1)
                                                     listView_Autocomplete.Items.Add(treeNode23.Text, treeNode23.ImageIndex);
@@ -494,13 +492,13 @@ namespace FENRORIX
                                                     listView_Autocomplete.Items.Add(treeNode23.Text, 2);
                                             }
                                         }
-                                        flag = true;
+                                        blnAutocompleteFilled = true;
                                     }
-                                    else if (array[2].StartsWith("styleSheets["))
+                                    else if (strObjects[2].StartsWith("styleSheets["))
                                     {
                                         foreach (TreeNode treeNode24 in treeView_JavaScript.Nodes.Find("styleSheet", true)[0].Nodes)
                                         {
-                                            if (!isNextChar || treeNode24.Text.StartsWith(text))
+                                            if (!isNextChar || treeNode24.Text.StartsWith(strNextChar))
                                             {
                                                 if (treeNode24.ImageIndex != -1)
                                                     listView_Autocomplete.Items.Add(treeNode24.Text, treeNode24.ImageIndex);
@@ -508,22 +506,22 @@ namespace FENRORIX
                                                     listView_Autocomplete.Items.Add(treeNode24.Text, 2);
                                             }
                                         }
-                                        flag = true;
+                                        blnAutocompleteFilled = true;
                                     }
                                 }
-                                if (array[2].EndsWith(")"))
+                                if (strObjects[2].EndsWith(")"))
                                 {
-                                    if (array[2].StartsWith("getElementById("))
+                                    if (strObjects[2].StartsWith("getElementById("))
                                     {
                                         listView_Autocomplete.Items.Add("_....", 3);
                                         listView_Autocomplete.Items.Add("style", 3);
-                                        flag = true;
+                                        blnAutocompleteFilled = true;
                                     }
-                                    else if (array[2].StartsWith("createTreeWalker("))
+                                    else if (strObjects[2].StartsWith("createTreeWalker("))
                                     {
                                         foreach (TreeNode treeNode25 in treeView_JavaScript.Nodes.Find("TreeWalker", true)[0].Nodes)
                                         {
-                                            if (!isNextChar || treeNode25.Text.StartsWith(text))
+                                            if (!isNextChar || treeNode25.Text.StartsWith(strNextChar))
                                             {
                                                 if (treeNode25.ImageIndex != -1)
                                                     listView_Autocomplete.Items.Add(treeNode25.Text, treeNode25.ImageIndex);
@@ -531,19 +529,19 @@ namespace FENRORIX
                                                     listView_Autocomplete.Items.Add(treeNode25.Text, 2);
                                             }
                                         }
-                                        flag = true;
+                                        blnAutocompleteFilled = true;
                                     }
                                 }
                             }
                         }
                     }
-                    if (!flag)
+                    if (!blnAutocompleteFilled)
                     {
                         if (result.EndsWith(".style"))
                         {
                             foreach (TreeNode treeNode26 in treeView_JavaScript.Nodes.Find("style", true)[0].Nodes)
                             {
-                                if (!isNextChar || treeNode26.Text.StartsWith(text))
+                                if (!isNextChar || treeNode26.Text.StartsWith(strNextChar))
                                 {
                                     if (treeNode26.ImageIndex != -1)
                                         listView_Autocomplete.Items.Add(treeNode26.Text, treeNode26.ImageIndex);
@@ -551,11 +549,11 @@ namespace FENRORIX
                                         listView_Autocomplete.Items.Add(treeNode26.Text, 2);
                                 }
                             }
-                            flag = true;
+                            blnAutocompleteFilled = true;
                         }
                     }
                 }
-                return flag;
+                return blnAutocompleteFilled;
             }
             catch
             {
