@@ -20,15 +20,15 @@ namespace FENRORIX
         {
             try
             {
-                int num;
-                num = _TextArea.SelectionStart + _TextArea.SelectionLength;
-                if (num <= _TextArea.TextLength)
+                int intIndexOfFind;
+                intIndexOfFind = _TextArea.SelectionStart + _TextArea.SelectionLength;
+                if (intIndexOfFind <= _TextArea.TextLength)
                 {
-                    if (_MatchCase) num = _TextArea.Find(strTextToFind, num, System.Windows.Forms.RichTextBoxFinds.MatchCase); else num = _TextArea.Find(strTextToFind, num, System.Windows.Forms.RichTextBoxFinds.None);
+                    if (_MatchCase) intIndexOfFind = _TextArea.Find(strTextToFind, intIndexOfFind, System.Windows.Forms.RichTextBoxFinds.MatchCase); else intIndexOfFind = _TextArea.Find(strTextToFind, intIndexOfFind, System.Windows.Forms.RichTextBoxFinds.None);
                 }
-                if (num != -1)
+                if (intIndexOfFind != -1)
                 {
-                    _TextArea.Select(num, strTextToFind.Length);
+                    _TextArea.Select(intIndexOfFind, strTextToFind.Length);
                     _TextArea.Focus();
                 }
                 else
@@ -49,25 +49,25 @@ namespace FENRORIX
         public static int _Search_ReplaceWith(SyntaxHighlightingTextBox _TextArea, System.String strTextToFind, System.String strTextToReplaceWith, bool _MatchCase, bool _All)
         {
             int _result = 0;
-            int num = 0; // first start num on zero, second from selection text (if form visible it can be changed)
+            int intIndexOfFind = 0; // first start intIndexOfFind on zero, second from selection text (if form visible it can be changed)
             try
             {
-                if (!_All) num = _TextArea.SelectionStart;
-                while (num != -1)
+                if (!_All) intIndexOfFind = _TextArea.SelectionStart;
+                while (intIndexOfFind != -1)
                 {
                     if (_MatchCase)
                     {
-                        num = _TextArea.Find(strTextToFind, num, System.Windows.Forms.RichTextBoxFinds.MatchCase);
+                        intIndexOfFind = _TextArea.Find(strTextToFind, intIndexOfFind, System.Windows.Forms.RichTextBoxFinds.MatchCase);
                     }
-                    else num = _TextArea.Find(strTextToFind, num, System.Windows.Forms.RichTextBoxFinds.None);
+                    else intIndexOfFind = _TextArea.Find(strTextToFind, intIndexOfFind, System.Windows.Forms.RichTextBoxFinds.None);
 
-                    if (num != -1)
+                    if (intIndexOfFind != -1)
                     {
-                        _TextArea.Select(num, strTextToFind.Length);
+                        _TextArea.Select(intIndexOfFind, strTextToFind.Length);
                         _TextArea.Focus(); // without this focus, Scrolling didn't work
                         if (_TextArea.SelectedText.Length == strTextToFind.Length) _TextArea.SelectedText = strTextToReplaceWith;
                         _result++;
-                        num += strTextToReplaceWith.Length;
+                        intIndexOfFind += strTextToReplaceWith.Length;
                     }
                     else
                     {
@@ -96,23 +96,23 @@ namespace FENRORIX
         {
             try
             {
-                int num = 0;
-                int num2 = 0;
+                int intIndexOfFind = 0;
+                int howManyFindings = 0;
                 _TextArea.Allow_SelectionChangedEvents = false;
                 _TextArea.mParsing = true;
-                while (num != -1)
+                while (intIndexOfFind != -1)
                 {
-                    if (_MatchCase) num = _TextArea.Find(strTextToFind, num, System.Windows.Forms.RichTextBoxFinds.MatchCase); else num = _TextArea.Find(strTextToFind, num, System.Windows.Forms.RichTextBoxFinds.None);
+                    if (_MatchCase) intIndexOfFind = _TextArea.Find(strTextToFind, intIndexOfFind, System.Windows.Forms.RichTextBoxFinds.MatchCase); else intIndexOfFind = _TextArea.Find(strTextToFind, intIndexOfFind, System.Windows.Forms.RichTextBoxFinds.None);
                     _TextArea.SelectionBackColor = _color;
-                    if (num != -1) { num2++; num++; }
+                    if (intIndexOfFind != -1) { howManyFindings++; intIndexOfFind++; }
                 }
 
                 _TextArea.Allow_SelectionChangedEvents = true;
                 _TextArea.mParsing = false;
                 _TextArea.SyntaxHighlight_TimerReset();
 
-                if (num2 != 0)
-                    System.Windows.Forms.MessageBox.Show("Text found " + num2.ToString() + " times", "Search result", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation, System.Windows.Forms.MessageBoxDefaultButton.Button1);
+                if (howManyFindings != 0)
+                    System.Windows.Forms.MessageBox.Show("Text found " + howManyFindings.ToString() + " times", "Search result", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation, System.Windows.Forms.MessageBoxDefaultButton.Button1);
                 else
                     System.Windows.Forms.MessageBox.Show("Text not found.\nTo search again from beginning - place cursor on beginning of document.",
                                 "Search result", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation, System.Windows.Forms.MessageBoxDefaultButton.Button1);
