@@ -47,7 +47,7 @@ namespace FENRORIX.WinForms.WebEditors.Controls
 
             int closeTokenIndex = -1;
             int CurrentClosetokenPos = 0;
-            char chCurrentChar = (char)' ';
+            char chCurrentChar = ' ';
             string strCurrentWord = null;
             bool found = true;
             string strCurrentLine = null;
@@ -102,10 +102,10 @@ namespace FENRORIX.WinForms.WebEditors.Controls
 
                     blnCurrentCharIsUnkonwSeperator = false;
                     // If one of the characters in the current line is a seperator...
-                    if (mSeperators_PHP.Contains((char)chCurrentChar))
+                    if (mSeperators_PHP.Contains(chCurrentChar))
                     {
                         blnCurrentChardIsSeperator = true;
-                        if ((char)chCurrentChar == '<')
+                        if (chCurrentChar == '<')
                         {
                             if (strCurrentLine.Length > (i + 3))
                             {
