@@ -1192,8 +1192,8 @@ namespace FENRORIX
         {
             if (_TextArea != null)
             {
-                string str1 = "<head>";
-                string str2 = "\n</head>";
+                string str1 = "<meta name=\"\" content=\"\"/>";
+                string str2 = "";
 
                 int start = _TextArea.SelectionStart;
                 int endpos = _TextArea.SelectionStart + _TextArea.SelectionLength;
@@ -1205,7 +1205,7 @@ namespace FENRORIX
                 _TextArea.SelectionColor = _UI_DocColors[0];
                 _TextArea.SelectedText = str1;
 
-                _TextArea.Select(_TextArea.Find("<", start + 1, RichTextBoxFinds.NoHighlight), 0);
+                _TextArea.Select(start + str1.Length, 0);
                 _TextArea.Focus();
             }
         }

@@ -79,7 +79,7 @@ namespace DormezaWebEditor.Tests
         }
 
         [Fact]
-        public void InsertClassCommentsTheSelectionAndAddsATableRow()
+        public void InsertClassCommentsTheSelectionAndAddsATableRowAndAMeta()
         {
             Color[] colors = { Color.Blue, Color.Red, Color.Gray, Color.Green };
             SyntaxHighlightingTextBox box = Box("<td>a</td> keep", 0, 10);
@@ -90,6 +90,11 @@ namespace DormezaWebEditor.Tests
             box.Select(21, 4);
             Dormeza_Insert_Class.insert_Comments(box, colors);
             Assert.Equal("\n<tr><td>a</td></tr> <!--keep-->", box.Text);
+
+            box = Box("<head></head>", 6);
+            Dormeza_Insert_Class.insert_WML_meta(box, colors);
+            Assert.Equal("<head><meta name=\"\" content=\"\"/></head>", box.Text);
+            Assert.Equal(32, box.SelectionStart);      // after the meta
         }
 
         [Fact]
