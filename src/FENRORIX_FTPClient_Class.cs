@@ -182,7 +182,7 @@ namespace FENRORIX {
 
             //Create Directories
             for (int i = 0; i < remFilenames.Length; i++) {
-                if (remFilenames[i].Contains(".")) //File
+                if (!_FTP_DirectoryExists(remFilenames[i])) //File
                     nCnt++;
                 else { //Directory
                     if (remFilenames[i] != null && remFilenames[i].Length > 0)
@@ -195,7 +195,7 @@ namespace FENRORIX {
             int j2 = 0;
 
             for (int i = 0; i < remFilenames.Length; i++) {
-                if (remFilenames[i].Contains(".")) {
+                if (!_FTP_DirectoryExists(remFilenames[i])) {
                     arrFiles[j2] = remFilenames[i];
                     j2++;
                 }
@@ -1123,7 +1123,7 @@ namespace FENRORIX {
 
             //CHeck all dirs inside
             foreach (string strFile in tempFiles) {
-                if (strFile.IndexOf(".") == -1) {
+                if (_FTP_DirectoryExists(strFile)) {
                     _FTP_DeleteDirectory(strFile); //recursively loop through the dirs
                 }
             }

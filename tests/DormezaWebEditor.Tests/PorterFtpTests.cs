@@ -148,6 +148,8 @@ namespace DormezaWebEditor.Tests
             client._FTP_CreateNewDirectory(folder);
             client._FTP_CreateNewDirectory(folder + "/sub");
             File.WriteAllText(Path.Combine(Pub, _Id, "sub", "page.html"), "<p>sub</p>");
+            client._FTP_CreateNewDirectory(folder + "/sub/v1.0");     // a folder with a dot in its name
+            File.WriteAllText(Path.Combine(Pub, _Id, "sub", "v1.0", "page.html"), "<p>v1</p>");
 
             Assert.Equal(new[] { "sub" }, client._FTP_GetDirectoryList(folder, FENRORIX_FTPClient_Class.DirMode.NamesOnly));
             client._FTP_RenameFile(folder, folder + "_new");
@@ -183,12 +185,16 @@ namespace DormezaWebEditor.Tests
             Assert.Equal("a-1.html b.css ", asked);      // each folder's files that were there
             Assert.Equal("<p>two</p>", File.ReadAllText(Path.Combine(Pub, _Id, "a-1.html")));
             Assert.Equal("p { }", File.ReadAllText(Path.Combine(Pub, _Id, "inner", "b.css")));
+            File.WriteAllText(Path.Combine(Pub, _Id, "README"), "plain text");      // a file with no extension
+            client._FTP_CreateNewDirectory(_Id + "/v1.0");
             client._FTP_SetCurrentDirectory(_Id);
             progress = new LoadingProgressForm("en");
             progress.Show(form);
             client._Download(client._FTP_GetDirectoryList("", FENRORIX_FTPClient_Class.DirMode.NamesOnly), down, progress);
             Assert.Equal("<p>two</p>", File.ReadAllText(Path.Combine(down, "a-1.html")));
             Assert.True(Directory.Exists(Path.Combine(down, "inner")));
+            Assert.Equal("plain text", File.ReadAllText(Path.Combine(down, "README")));
+            Assert.True(Directory.Exists(Path.Combine(down, "v1.0")));
             Assert.Equal(10, progress._CurrentSizeoOfFileToLoad);     // the size the server gave
             client._Disconnect();
         }
