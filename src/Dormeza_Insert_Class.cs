@@ -1193,14 +1193,8 @@ namespace FENRORIX
             if (_TextArea != null)
             {
                 string str1 = "<meta name=\"\" content=\"\"/>";
-                string str2 = "";
 
                 int start = _TextArea.SelectionStart;
-                int endpos = _TextArea.SelectionStart + _TextArea.SelectionLength;
-                _TextArea.Select(endpos, 0);
-                _TextArea.SelectionColor = _UI_DocColors[0];
-                _TextArea.SelectedText = str2;
-
                 _TextArea.Select(start, 0);
                 _TextArea.SelectionColor = _UI_DocColors[0];
                 _TextArea.SelectedText = str1;
