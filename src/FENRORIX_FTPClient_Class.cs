@@ -181,8 +181,10 @@ namespace FENRORIX {
             int nCnt = 0;
 
             //Create Directories
+            bool[] blnIsFile = new bool[remFilenames.Length];
             for (int i = 0; i < remFilenames.Length; i++) {
-                if (!_FTP_DirectoryExists(remFilenames[i])) //File
+                blnIsFile[i] = !_FTP_DirectoryExists(remFilenames[i]);
+                if (blnIsFile[i]) //File
                     nCnt++;
                 else { //Directory
                     if (remFilenames[i] != null && remFilenames[i].Length > 0)
@@ -195,7 +197,7 @@ namespace FENRORIX {
             int j2 = 0;
 
             for (int i = 0; i < remFilenames.Length; i++) {
-                if (!_FTP_DirectoryExists(remFilenames[i])) {
+                if (blnIsFile[i]) {
                     arrFiles[j2] = remFilenames[i];
                     j2++;
                 }
